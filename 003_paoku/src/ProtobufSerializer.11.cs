@@ -543,16 +543,16 @@ public sealed partial class ProtobufSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case paoku.TopRankType.Score:
+            case paoku.TopRankType.GROUP_TYPE:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case paoku.TopRankType.Arena:
+            case paoku.TopRankType.WORLD_TYPE:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case paoku.TopRankType.Level:
+            case paoku.TopRankType.INTEGRAL_RACE_TYPE:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
-            case paoku.TopRankType.Wealth:
+            case paoku.TopRankType.KINGMATCH_RACE_TYPE:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
@@ -572,16 +572,16 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (number)
         {
             case 2:
-                result = paoku.TopRankType.Score;
+                result = paoku.TopRankType.GROUP_TYPE;
                 break;
             case 5:
-                result = paoku.TopRankType.Arena;
+                result = paoku.TopRankType.WORLD_TYPE;
                 break;
             case 6:
-                result = paoku.TopRankType.Level;
+                result = paoku.TopRankType.INTEGRAL_RACE_TYPE;
                 break;
             case 7:
-                result = paoku.TopRankType.Wealth;
+                result = paoku.TopRankType.KINGMATCH_RACE_TYPE;
                 break;
             default:
                 reader.ThrowEnumException(typeof(paoku.TopRankType), number);

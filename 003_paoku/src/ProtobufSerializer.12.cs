@@ -2,7 +2,7 @@
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>Writes a value of the type with the given key to a protocol-buffer stream.</summary>
-    protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
         // Each key stands for exactly one type, and this table must match the one in Deserialize
         // key for key. Renumbering or inserting a type in one table without the other makes values
@@ -144,7 +144,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>Reads a sub-item from a protocol-buffer stream; the value can be overwritten (and possibly replaced).</summary>
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
     {
         // The caller must use the returned object. For enums, the result is a new boxed value
         // rather than the one passed in.

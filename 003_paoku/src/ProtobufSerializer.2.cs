@@ -24,25 +24,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		// then 0xAC 0x02, three bytes in all.
 		if (_cardid != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_cardid, b);
 		}
 		uint _buytime = a.buytime;
 		if (_buytime != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_buytime, b);
 		}
 		uint _lasttime = a.lasttime;
 		if (_lasttime != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_lasttime, b);
 		}
 		uint _days = a.days;
 		if (_days != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_days, b);
 		}
 		// Unknown fields kept by Read are written again after the known ones, so data from a newer
@@ -133,19 +133,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		uint _shopId = a.shopId;
 		if (_shopId != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_shopId, b);
 		}
 		uint _buynums = a.buynums;
 		if (_buynums != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_buynums, b);
 		}
 		uint _lasttime = a.lasttime;
 		if (_lasttime != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_lasttime, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -219,13 +219,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		int _roleId = a.roleId;
 		if (_roleId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_roleId, b);
 		}
 		int _dressId = a.dressId;
 		if (_dressId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_dressId, b);
 		}
 		// abilityattr is written unpacked, with one header and one varint per element in list
@@ -236,32 +236,32 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			foreach (int current in _abilityattr)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
 			}
 		}
 		int _ownerId = a.ownerId;
 		if (_ownerId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_ownerId, b);
 		}
 		int _hires = a.hires;
 		if (_hires != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_hires, b);
 		}
 		int _hirestatus = a.hirestatus;
 		if (_hirestatus != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_hirestatus, b);
 		}
 		int _incomes = a.incomes;
 		if (_incomes != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_incomes, b);
 		}
 		string _ownername = a.ownername;
@@ -325,7 +325,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
 					// Reads varints until the packed block's length is used up. EndSubItem must
 					// follow so the reader returns to the enclosing message's bounds.
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 					{
 						abilityattr.Add(b.ReadInt32());
 					}
@@ -423,31 +423,31 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::paoku.characterRole.attr_field a, global::ProtoBuf.ProtoWriter b)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		switch (a)
 		{
-		case global::paoku.characterRole.attr_field.per_speed:
+		case global::paoku.characterRole.attr_field.acceleration:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 			break;
-		case global::paoku.characterRole.attr_field.per_vandalism:
+		case global::paoku.characterRole.attr_field.sprintspeed:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case global::paoku.characterRole.attr_field.per_deft:
+		case global::paoku.characterRole.attr_field.energy_1:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case global::paoku.characterRole.attr_field.start_element:
+		case global::paoku.characterRole.attr_field.energy_2:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
-		case global::paoku.characterRole.attr_field.attack_time:
+		case global::paoku.characterRole.attr_field.energy_3:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 			break;
-		case global::paoku.characterRole.attr_field.rebuild_hp_tick:
+		case global::paoku.characterRole.attr_field.energy_4:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 			break;
-		case global::paoku.characterRole.attr_field.gold_incr_pre:
+		case global::paoku.characterRole.attr_field.skill_1:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
 			break;
-		case global::paoku.characterRole.attr_field.cooling:
+		case global::paoku.characterRole.attr_field.skill_2:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
 			break;
 		// Any value other than the eight named members throws instead of writing an undefined
@@ -468,28 +468,28 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 		case 0:
-			result = global::paoku.characterRole.attr_field.per_speed;
+			result = global::paoku.characterRole.attr_field.acceleration;
 			break;
 		case 1:
-			result = global::paoku.characterRole.attr_field.per_vandalism;
+			result = global::paoku.characterRole.attr_field.sprintspeed;
 			break;
 		case 2:
-			result = global::paoku.characterRole.attr_field.per_deft;
+			result = global::paoku.characterRole.attr_field.energy_1;
 			break;
 		case 3:
-			result = global::paoku.characterRole.attr_field.start_element;
+			result = global::paoku.characterRole.attr_field.energy_2;
 			break;
 		case 4:
-			result = global::paoku.characterRole.attr_field.attack_time;
+			result = global::paoku.characterRole.attr_field.energy_3;
 			break;
 		case 5:
-			result = global::paoku.characterRole.attr_field.rebuild_hp_tick;
+			result = global::paoku.characterRole.attr_field.energy_4;
 			break;
 		case 6:
-			result = global::paoku.characterRole.attr_field.gold_incr_pre;
+			result = global::paoku.characterRole.attr_field.skill_1;
 			break;
 		case 7:
-			result = global::paoku.characterRole.attr_field.cooling;
+			result = global::paoku.characterRole.attr_field.skill_2;
 			break;
 		// A number outside 0 to 7 throws rather than producing an undefined enum value.
 		default:
@@ -512,79 +512,79 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		int _totalscore = a.totalscore;
 		if (_totalscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_totalscore, b);
 		}
 		int _thisweekscore = a.thisweekscore;
 		if (_thisweekscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_thisweekscore, b);
 		}
 		int _lastweekscore = a.lastweekscore;
 		if (_lastweekscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_lastweekscore, b);
 		}
 		int _lastgametime = a.lastgametime;
 		if (_lastgametime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_lastgametime, b);
 		}
 		int _fasttime = a.fasttime;
 		if (_fasttime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_fasttime, b);
 		}
 		int _rounds = a.rounds;
 		if (_rounds != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_rounds, b);
 		}
 		int _wins = a.wins;
 		if (_wins != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_wins, b);
 		}
 		int _kills = a.kills;
 		if (_kills != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_kills, b);
 		}
 		int _killeds = a.killeds;
 		if (_killeds != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_killeds, b);
 		}
 		int _suicides = a.suicides;
 		if (_suicides != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_suicides, b);
 		}
 		int _thisweekfriendscore = a.thisweekfriendscore;
 		if (_thisweekfriendscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_thisweekfriendscore, b);
 		}
 		int _flees = a.flees;
 		if (_flees != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_flees, b);
 		}
 		int _gamesplayed = a.gamesplayed;
 		if (_gamesplayed != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_gamesplayed, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -748,13 +748,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		int _skillId = a.skillId;
 		if (_skillId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_skillId, b);
 		}
 		int _level = a.level;
 		if (_level != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_level, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -815,19 +815,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		uint _taskId = a.taskId;
 		if (_taskId != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_taskId, b);
 		}
 		uint _progress = a.progress;
 		if (_progress != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_progress, b);
 		}
 		uint _flag = a.flag;
 		if (_flag != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteUInt32(_flag, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -890,16 +890,16 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::paoku.chat_type a, global::ProtoBuf.ProtoWriter b)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		switch (a)
 		{
-		case global::paoku.chat_type.C2S_EMOJI:
+		case global::paoku.chat_type.room_chat:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 			break;
-		case global::paoku.chat_type.C2S_WORD:
+		case global::paoku.chat_type.private_chat:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 			break;
-		case global::paoku.chat_type.SLOT_MACHINE:
+		case global::paoku.chat_type.world_chat:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 			break;
 		default:
@@ -917,13 +917,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		switch (value)
 		{
 		case 1:
-			result = global::paoku.chat_type.C2S_EMOJI;
+			result = global::paoku.chat_type.room_chat;
 			break;
 		case 2:
-			result = global::paoku.chat_type.C2S_WORD;
+			result = global::paoku.chat_type.private_chat;
 			break;
 		case 3:
-			result = global::paoku.chat_type.SLOT_MACHINE;
+			result = global::paoku.chat_type.world_chat;
 			break;
 		default:
 			// This also covers 0, so a zero on the wire is rejected rather than mapped to a

@@ -52,10 +52,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 // then, writing it throws.
                 switch (val)
                 {
-                    case global::paoku.lang_code.Chinese: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                    case global::paoku.lang_code.English: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case global::paoku.lang_code.Japanese: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case global::paoku.lang_code.Russian: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::paoku.lang_code.all: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::paoku.lang_code.zh_cn: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::paoku.lang_code.zh_tw: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::paoku.lang_code.en_us: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -134,10 +134,10 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     var raw = source.ReadInt32();
                     switch (raw)
                     {
-                        case 0: obj.lang = global::paoku.lang_code.Chinese; break;
-                        case 1: obj.lang = global::paoku.lang_code.English; break;
-                        case 2: obj.lang = global::paoku.lang_code.Japanese; break;
-                        case 3: obj.lang = global::paoku.lang_code.Russian; break;
+                        case 0: obj.lang = global::paoku.lang_code.all; break;
+                        case 1: obj.lang = global::paoku.lang_code.zh_cn; break;
+                        case 2: obj.lang = global::paoku.lang_code.zh_tw; break;
+                        case 3: obj.lang = global::paoku.lang_code.en_us; break;
                         // An unrecognised wire number throws instead of being kept as extension
                         // data. A sender with a newer language list makes the whole message fail
                         // to read.

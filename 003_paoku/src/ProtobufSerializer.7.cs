@@ -60,19 +60,19 @@ public sealed partial class ProtobufSerializer : TypeModel
         // World is never written, so a reader can only get it from the field being absent. What
         // that yields is whatever type the receiving SMSG_GameChat already holds; a fresh one must
         // start at World for this to round-trip.
-        if(val32 != paoku.chat_type.CHAT_TYPE_World){
+        if(val32 != paoku.chat_type.world_chat){
 
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             switch(val32)
             {
-                case paoku.chat_type.CHAT_TYPE_World: 
-                    ProtoWriter.WriteInt32((int)paoku.chat_type.CHAT_TYPE_World, dest);
+                case paoku.chat_type.world_chat: 
+                    ProtoWriter.WriteInt32((int)paoku.chat_type.world_chat, dest);
                     break;
-                case paoku.chat_type.CHAT_TYPE_Private: 
-                    ProtoWriter.WriteInt32((int)paoku.chat_type.CHAT_TYPE_Private, dest);
+                case paoku.chat_type.private_chat: 
+                    ProtoWriter.WriteInt32((int)paoku.chat_type.private_chat, dest);
                     break;
-                case paoku.chat_type.CHAT_TYPE_Room: 
-                    ProtoWriter.WriteInt32((int)paoku.chat_type.CHAT_TYPE_Room, dest);
+                case paoku.chat_type.room_chat: 
+                    ProtoWriter.WriteInt32((int)paoku.chat_type.room_chat, dest);
                     break;
                 // Any value outside the three known members throws rather than writing a number
                 // the other side would reject.
@@ -161,9 +161,9 @@ public sealed partial class ProtobufSerializer : TypeModel
                     int num = source.ReadInt32();
                     switch (num)
                     {
-                        case (int)paoku.chat_type.CHAT_TYPE_World: let12 = paoku.chat_type.CHAT_TYPE_World; break;
-                        case (int)paoku.chat_type.CHAT_TYPE_Private: let12 = paoku.chat_type.CHAT_TYPE_Private; break;
-                        case (int)paoku.chat_type.CHAT_TYPE_Room: let12 = paoku.chat_type.CHAT_TYPE_Room; break;
+                        case (int)paoku.chat_type.world_chat: let12 = paoku.chat_type.world_chat; break;
+                        case (int)paoku.chat_type.private_chat: let12 = paoku.chat_type.private_chat; break;
+                        case (int)paoku.chat_type.room_chat: let12 = paoku.chat_type.room_chat; break;
                         // An unknown number on the wire throws instead of being kept. A new chat
                         // type must therefore be known to both ends before either sends it.
                         default:

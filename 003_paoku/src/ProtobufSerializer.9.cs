@@ -7,7 +7,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         /// and is registered through NoteObject, which lets the reader's reference tracking see it.
         /// A caller may pass an existing instance; incoming fields are merged into it.
         /// </summary>
-        private static global::paoku.SMSG_LoadCharacterData Read_SMSG_LoadCharacterData(global::paoku.SMSG_LoadCharacterData obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_LoadCharacterData Read(global::paoku.SMSG_LoadCharacterData obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current message or sub-message, which
@@ -30,7 +30,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             // early; otherwise the outer loop would resume inside the nested
                             // message.
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            newVal_characterData = Read_characterData(newVal_characterData, reader);
+                            newVal_characterData = Read(newVal_characterData, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }
                         // Only a non-null result is stored, so this step never clears a value the
@@ -57,7 +57,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each element is read into a fresh instance (null is passed), so list
                             // entries never share state with each other or with earlier objects.
-                            tmp.Add(Read_friendData(null, reader));
+                            tmp.Add(Read((global::paoku.friendData)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_friends));
                         break;
@@ -71,7 +71,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             { var tmp = newVal_roles;
                             {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp.Add(Read_characterRole(null, reader));
+                            tmp.Add(Read((global::paoku.characterRole)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_roles));
                         break;
@@ -85,7 +85,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             { var tmp = newVal_items;
                             {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp.Add(Read_characterItem(null, reader));
+                            tmp.Add(Read((global::paoku.characterItem)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_items));
                         break;
@@ -99,7 +99,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             { var tmp = newVal_mails;
                             {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp.Add(Read_characterMail(null, reader));
+                            tmp.Add(Read((global::paoku.characterMail)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_mails));
                         break;
@@ -108,7 +108,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var newVal_dailylogin = obj.dailylogin;
                         {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            newVal_dailylogin = Read_characterDailyLogin(newVal_dailylogin, reader);
+                            newVal_dailylogin = Read(newVal_dailylogin, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }
                         if(newVal_dailylogin != null) {obj.dailylogin = newVal_dailylogin;}
@@ -123,7 +123,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             { var tmp = newVal_tasks;
                             {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp.Add(Read_characterTask(null, reader));
+                            tmp.Add(Read((global::paoku.characterTask)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_tasks));
                         break;
@@ -132,7 +132,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var newVal_scores = obj.scores;
                         {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            newVal_scores = Read_characterScores(newVal_scores, reader);
+                            newVal_scores = Read(newVal_scores, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }
                         if(newVal_scores != null) {obj.scores = newVal_scores;}
@@ -142,7 +142,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var newVal_arena = obj.arena;
                         {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            newVal_arena = Read_characterArena(newVal_arena, reader);
+                            newVal_arena = Read(newVal_arena, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }
                         if(newVal_arena != null) {obj.arena = newVal_arena;}
@@ -152,7 +152,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                         var newVal_monthcard = obj.monthcard;
                         {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            newVal_monthcard = Read_characterMonthcard(newVal_monthcard, reader);
+                            newVal_monthcard = Read(newVal_monthcard, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }
                         if(newVal_monthcard != null) {obj.monthcard = newVal_monthcard;}
@@ -167,7 +167,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             { var tmp = newVal_purchased;
                             {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp.Add(Read_characterPurchased(null, reader));
+                            tmp.Add(Read((global::paoku.characterPurchased)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_purchased));
                         break;
@@ -181,7 +181,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             { var tmp = newVal_skillinfo;
                             {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp.Add(Read_characterSkillinfo(null, reader));
+                            tmp.Add(Read((global::paoku.characterSkillinfo)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_skillinfo));
                         break;
@@ -203,7 +203,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         /// Writes a mail action reply. A field holding its default value is omitted. A reader
         /// treats a missing field as that default, so 0 comes back as 0.
         /// </summary>
-        private static void Write_SMSG_MailOpResult(global::paoku.SMSG_MailOpResult obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_MailOpResult obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass could carry members this writer does not
             // know, so it is rejected instead of being written partially.
@@ -244,13 +244,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // The token must go back to EndSubItem in matching order.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 var objToken_readmail = global::ProtoBuf.ProtoWriter.StartSubItem(obj.readmail, writer);
-                Write_SMSG_MailOpResult_ReadMail(obj.readmail, writer);
+                Write(obj.readmail, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(objToken_readmail, writer);
             }
             // Extension data is written after all known fields.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::paoku.SMSG_MailOpResult Read_SMSG_MailOpResult(global::paoku.SMSG_MailOpResult obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_MailOpResult Read(global::paoku.SMSG_MailOpResult obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -277,7 +277,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // The existing readmail is passed in, so repeated occurrences merge
                             // field by field.
-                            newVal_readmail = Read_SMSG_MailOpResult_ReadMail(newVal_readmail, reader);
+                            newVal_readmail = Read(newVal_readmail, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }
                         if(newVal_readmail != null) {obj.readmail = newVal_readmail;}
@@ -295,7 +295,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         /// Both strings are skipped when null or empty, so the reader cannot tell an empty string
         /// from an absent one.
         /// </summary>
-        private static void Write_SMSG_MailOpResult_ReadMail(global::paoku.SMSG_MailOpResult.ReadMail obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_MailOpResult.ReadMail obj, global::ProtoBuf.ProtoWriter writer)
         {
             if(obj.GetType() != typeof(global::paoku.SMSG_MailOpResult.ReadMail)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_MailOpResult.ReadMail), obj.GetType());}
 
@@ -323,7 +323,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::paoku.SMSG_MailOpResult.ReadMail Read_SMSG_MailOpResult_ReadMail(global::paoku.SMSG_MailOpResult.ReadMail obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_MailOpResult.ReadMail Read(global::paoku.SMSG_MailOpResult.ReadMail obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -356,7 +356,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         /// <summary>
         /// Writes the icon change reply. A result or iconId of 0 is not written at all.
         /// </summary>
-        private static void Write_SMSG_ModeIconId(global::paoku.SMSG_ModeIconId obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_ModeIconId obj, global::ProtoBuf.ProtoWriter writer)
         {
             if(obj.GetType() != typeof(global::paoku.SMSG_ModeIconId)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_ModeIconId), obj.GetType());}
 
@@ -378,7 +378,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::paoku.SMSG_ModeIconId Read_SMSG_ModeIconId(global::paoku.SMSG_ModeIconId obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_ModeIconId Read(global::paoku.SMSG_ModeIconId obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -403,7 +403,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
 
-        private static void Write_SMSG_ModeNickName(global::paoku.SMSG_ModeNickName obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_ModeNickName obj, global::ProtoBuf.ProtoWriter writer)
         {
             if(obj.GetType() != typeof(global::paoku.SMSG_ModeNickName)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_ModeNickName), obj.GetType());}
 
@@ -430,7 +430,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::paoku.SMSG_ModeNickName Read_SMSG_ModeNickName(global::paoku.SMSG_ModeNickName obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_ModeNickName Read(global::paoku.SMSG_ModeNickName obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -456,7 +456,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
 
-        private static void Write_SMSG_NewMailNotice(global::paoku.SMSG_NewMailNotice obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_NewMailNotice obj, global::ProtoBuf.ProtoWriter writer)
         {
             if(obj.GetType() != typeof(global::paoku.SMSG_NewMailNotice)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_NewMailNotice), obj.GetType());}
 
@@ -465,12 +465,12 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 var objToken_mail = global::ProtoBuf.ProtoWriter.StartSubItem(obj.mail, writer);
-                Write_characterMail(obj.mail, writer);
+                Write(obj.mail, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(objToken_mail, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::paoku.SMSG_NewMailNotice Read_SMSG_NewMailNotice(global::paoku.SMSG_NewMailNotice obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_NewMailNotice Read(global::paoku.SMSG_NewMailNotice obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -484,7 +484,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Merges into the mail already on the instance, following the same
                             // rule as the other embedded messages.
-                            newVal_mail = Read_characterMail(newVal_mail, reader);
+                            newVal_mail = Read(newVal_mail, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }
                         if(newVal_mail != null) {obj.mail = newVal_mail;}
@@ -503,7 +503,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         /// Ticks are written as int64 varints. A tick of 0 is omitted, so the reader cannot tell a
         /// zero tick from a missing one.
         /// </summary>
-        private static void Write_SMSG_PingResp(global::paoku.SMSG_PingResp obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_PingResp obj, global::ProtoBuf.ProtoWriter writer)
         {
             if(obj.GetType() != typeof(global::paoku.SMSG_PingResp)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_PingResp), obj.GetType());}
 
@@ -525,7 +525,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::paoku.SMSG_PingResp Read_SMSG_PingResp(global::paoku.SMSG_PingResp obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_PingResp Read(global::paoku.SMSG_PingResp obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -551,7 +551,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
             return obj;
         }
 
-        private static void Write_SMSG_PurchasedItems(global::paoku.SMSG_PurchasedItems obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_PurchasedItems obj, global::ProtoBuf.ProtoWriter writer)
         {
             if(obj.GetType() != typeof(global::paoku.SMSG_PurchasedItems)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_PurchasedItems), obj.GetType());}
 
@@ -568,13 +568,13 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     // Each element is framed as its own length-delimited sub-message, so elements
                     // can be read back one at a time.
                     var objToken_purchased = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
-                    Write_characterPurchased(tmp, writer);
+                    Write(tmp, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(objToken_purchased, writer);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static global::paoku.SMSG_PurchasedItems Read_SMSG_PurchasedItems(global::paoku.SMSG_PurchasedItems obj, global::ProtoBuf.ProtoReader reader)
+        private static global::paoku.SMSG_PurchasedItems Read(global::paoku.SMSG_PurchasedItems obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -593,7 +593,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                             { var tmp = newVal_purchased;
                             {
                             var sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            tmp.Add(Read_characterPurchased(null, reader));
+                            tmp.Add(Read((global::paoku.characterPurchased)null, reader));
                             global::ProtoBuf.ProtoReader.EndSubItem(sub, reader);
                         }}} while (reader.TryReadFieldHeader(fieldNumber_purchased));
                         break;
@@ -611,7 +611,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         /// Writes player statistics. Fields are emitted in ascending number order: 1 to 6, then
         /// roles as 9, then groupranking as 11. Numbers 7, 8 and 10 are not written here.
         /// </summary>
-        private static void Write_SMSG_QueryUserInfo(global::paoku.SMSG_QueryUserInfo obj, global::ProtoBuf.ProtoWriter writer)
+        private static void Write(global::paoku.SMSG_QueryUserInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
             if(obj.GetType() != typeof(global::paoku.SMSG_QueryUserInfo)) {global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_QueryUserInfo), obj.GetType());}
 
@@ -675,7 +675,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     var tmp = __arr_roles[__i];
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
                     var objToken_roles = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
-                    Write_characterRole(tmp, writer);
+                    Write(tmp, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(objToken_roles, writer);
                 }
             }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace paoku
-{
 
 	public sealed partial class ProtobufSerializer : TypeModel
 	{
@@ -81,13 +79,13 @@ namespace paoku
             val = instance.cmd;
 		    // Example: cmd = 1 gives 0x08 0x01. cmd = 0 gives no bytes for this field.
 		    if (val != default(uint)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_MailOpRequest_cmd, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_MailOpRequest_cmd, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteUInt32((uint) val, dest);
 		    }
 
             val = instance.mailId;
 		    if (val != default(uint)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_MailOpRequest_mailId, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_MailOpRequest_mailId, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteUInt32((uint) val, dest);
 		    }
 
@@ -145,7 +143,7 @@ namespace paoku
 						// twice merges both copies into one object rather than keeping only the
 						// last.
 						if(__pbn__postmail != null) Read(__pbn__postmail, source);
-						else __pbn__postmail = Read(null, source);
+						else __pbn__postmail = Read((paoku.CMSG_MailOpRequest.PostMail)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(tmp_postmail, source);
 						if (__pbn__postmail != null)
 							instance.postmail = __pbn__postmail;
@@ -178,7 +176,7 @@ namespace paoku
             // receiver is unsigned, and the reader uses ReadUInt32 to match.
             val = instance.receiver;
 		    if (val != default(uint)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_PostMail_receiver, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_PostMail_receiver, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteUInt32((uint) val, dest);
 		    }
 
@@ -261,7 +259,7 @@ namespace paoku
             // wire.
             val = instance.iconId;
 		    if (val != default(int)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_ModeIconId_iconId, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_ModeIconId_iconId, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
 		    }
 
@@ -356,7 +354,7 @@ namespace paoku
             // roleId 0 is omitted and reads back as 0.
             val = instance.roleId;
 		    if (val != default(int)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_NewCharacter_roleId, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_NewCharacter_roleId, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
 		    }
 
@@ -417,7 +415,7 @@ namespace paoku
             // takes ten.
             val = instance.tick;
 		    if (val != default(long)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_PingReq_tick, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_PingReq_tick, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt64((long) val, dest);
 		    }
 
@@ -459,7 +457,7 @@ namespace paoku
             // uid 0 is not written, so a lookup for uid 0 arrives with the field absent.
             val = instance.uid;
 		    if (val != default(int)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_QueryUserInfo_uid, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_QueryUserInfo_uid, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
 		    }
 
@@ -505,7 +503,7 @@ namespace paoku
             // written, so either can be absent on the wire.
             val = instance.cmd;
 		    if (val != default(int)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RacekingmatchOp_cmd, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RacekingmatchOp_cmd, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
 		    }
 
@@ -520,7 +518,7 @@ namespace paoku
 		    	var colObjs = (System.Collections.Generic.List<System.Int32>)(obj);
 		    	for(int i=0; i<colObjs.Count; i++){
 					var colItem = colObjs[i]; 
-		            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RacekingmatchOp_selectroles, global::ProtoBuf.WireType.Varint, dest);
+		            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RacekingmatchOp_selectroles, global::ProtoBuf.WireType.Variant, dest);
 		            global::ProtoBuf.ProtoWriter.WriteInt32((int) colItem, dest);
 				}
 		    }
@@ -529,7 +527,7 @@ namespace paoku
             // but changing it changes the exact bytes produced.
             val = instance.supportid;
 		    if (val != default(int)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RacekingmatchOp_supportid, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RacekingmatchOp_supportid, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
 		    }
 
@@ -571,7 +569,7 @@ namespace paoku
 							// HasSubValue returns false once the packed block's length is used up.
 							// An empty packed block therefore adds nothing, but StartSubItem and
 							// EndSubItem must still be paired.
-							while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 							{
 								colls_selectroles.Add(source.ReadInt32());
 							}
@@ -621,7 +619,7 @@ namespace paoku
             // taskId is unsigned, and zero is treated as absent.
             val = instance.taskId;
 		    if (val != default(uint)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RecvTaskAttachments_taskId, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RecvTaskAttachments_taskId, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteUInt32((uint) val, dest);
 		    }
 
@@ -663,7 +661,7 @@ namespace paoku
             // type 0 is not sent, so the server sees the default type.
             val = instance.type;
 		    if (val != default(int)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RefreshDailyTask_type, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_RefreshDailyTask_type, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
 		    }
 
@@ -776,7 +774,7 @@ namespace paoku
             // messages. Each type must keep the same signedness on both ends.
             val = instance.uid;
 		    if (val != default(uint)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_Relogin_uid, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_Relogin_uid, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteUInt32((uint) val, dest);
 		    }
 
@@ -840,7 +838,7 @@ namespace paoku
             // A uid of 0 is omitted and a negative one takes ten bytes.
             val = instance.uid;
 		    if (val != default(int)){
-	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_ReportChatmsg_uid, global::ProtoBuf.WireType.Varint, dest);
+	            global::ProtoBuf.ProtoWriter.WriteFieldHeader(FIELD_CMSG_ReportChatmsg_uid, global::ProtoBuf.WireType.Variant, dest);
 	            global::ProtoBuf.ProtoWriter.WriteInt32((int) val, dest);
 		    }
 
@@ -859,4 +857,3 @@ namespace paoku
 		}
 	}
 
-}

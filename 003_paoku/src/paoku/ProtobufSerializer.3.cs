@@ -1,4 +1,3 @@
-namespace paoku {
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 
     public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
@@ -16,7 +15,7 @@ namespace paoku {
                 // The tag byte is (field << 3) | wire type. Here that is (1 << 3) | 2 = 0x0A.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp0, writer);
-                paoku.ProtobufSerializer.Write(tmp0, writer);
+                ProtobufSerializer.Write(tmp0, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
             }
             int tmp1 = obj.curEnergyNum;
@@ -82,7 +81,7 @@ namespace paoku {
                         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing position is passed in, so a repeated or split field 1
                         // merges into the same vector3 instead of replacing it.
-                        paoku.vector3 tmp1 = paoku.ProtobufSerializer.Read(tmp0, reader);
+                        paoku.vector3 tmp1 = ProtobufSerializer.Read(tmp0, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                         paoku.vector3 tmp2 = tmp1;
                         // A null result keeps the current position rather than clearing it.
@@ -141,13 +140,13 @@ namespace paoku {
         private static void Write(paoku.rewardId value, global::ProtoBuf.ProtoWriter writer) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(value) {        
-                case paoku.rewardId.flower:
+                case paoku.rewardId.TOPRANK_WEEK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;        
-                case paoku.rewardId.car:
+                case paoku.rewardId.MONTH_CARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;        
-                case paoku.rewardId.yiheyuan:
+                case paoku.rewardId.OFFLINE_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;        
                 
@@ -167,11 +166,11 @@ namespace paoku {
             int token0 = reader.ReadInt32();
             switch(token0) {            
                 case 2:
-                    return paoku.rewardId.flower;            
+                    return paoku.rewardId.TOPRANK_WEEK;            
                 case 3:
-                    return paoku.rewardId.car;            
+                    return paoku.rewardId.MONTH_CARD;            
                 case 4:
-                    return paoku.rewardId.yiheyuan;            
+                    return paoku.rewardId.OFFLINE_REWARD;            
                 
                 // Unknown wire numbers such as 0, 1 or 5 throw rather than falling back to the
                 // default member, so a newer peer's reward codes fail the whole message.
@@ -348,7 +347,7 @@ namespace paoku {
             if((tmp15 != null)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp15, writer);
-                paoku.ProtobufSerializer.Write(tmp15, writer);
+                ProtobufSerializer.Write(tmp15, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -363,7 +362,7 @@ namespace paoku {
                         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The current entity is passed in, so repeated field 1 records merge into
                         // one entity.
-                        paoku.gameEntity tmp1 = paoku.ProtobufSerializer.Read(tmp0, reader);
+                        paoku.gameEntity tmp1 = ProtobufSerializer.Read(tmp0, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                         paoku.gameEntity tmp2 = tmp1;
                         if((tmp2 != null)) value.entity = tmp2;
@@ -452,7 +451,7 @@ namespace paoku {
                     paoku.gameEntity tmp21 = enumerator0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp21, writer);
-                    paoku.ProtobufSerializer.Write(tmp21, writer);
+                    ProtobufSerializer.Write(tmp21, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
                 }
             }
@@ -484,7 +483,7 @@ namespace paoku {
                         do {
                             System.Collections.Generic.List<paoku.gameEntity> tmp23 = tmp22;
                             global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            paoku.gameEntity tmp24 = paoku.ProtobufSerializer.Read(default(paoku.gameEntity), reader);
+                            paoku.gameEntity tmp24 = ProtobufSerializer.Read(default(paoku.gameEntity), reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                             tmp23.Add(tmp24);
                         } while(reader.TryReadFieldHeader(num21));
@@ -517,7 +516,7 @@ namespace paoku {
                     paoku.SMSG_CharacterModItem.modItem tmp26 = enumerator0.Current;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp26, writer);
-                    paoku.ProtobufSerializer.Write(tmp26, writer);
+                    ProtobufSerializer.Write(tmp26, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token0, writer);
                 }
             }
@@ -527,7 +526,7 @@ namespace paoku {
                 // A separate token is used for the second sub-item; each token must close its own
                 // sub-item before the next one starts.
                 global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp27, writer);
-                paoku.ProtobufSerializer.Write(tmp27, writer);
+                ProtobufSerializer.Write(tmp27, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
             }
             int tmp28 = obj.modtype;
@@ -551,7 +550,7 @@ namespace paoku {
                         do {
                             System.Collections.Generic.List<paoku.SMSG_CharacterModItem.modItem> tmp30 = tmp29;
                             global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            paoku.SMSG_CharacterModItem.modItem tmp31 = paoku.ProtobufSerializer.Read(default(paoku.SMSG_CharacterModItem.modItem), reader);
+                            paoku.SMSG_CharacterModItem.modItem tmp31 = ProtobufSerializer.Read(default(paoku.SMSG_CharacterModItem.modItem), reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token0, reader);
                             tmp30.Add(tmp31);
                         } while(reader.TryReadFieldHeader(num28));
@@ -563,7 +562,7 @@ namespace paoku {
                         global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing modroles is passed in and merged into; a null result keeps
                         // the current value.
-                        paoku.SMSG_CharacterModItem.modRole tmp33 = paoku.ProtobufSerializer.Read(tmp32, reader);
+                        paoku.SMSG_CharacterModItem.modRole tmp33 = ProtobufSerializer.Read(tmp32, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token1, reader);
                         paoku.SMSG_CharacterModItem.modRole tmp34 = tmp33;
                         if((tmp34 != null)) value.modroles = tmp34;
@@ -617,4 +616,3 @@ namespace paoku {
         }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
-}

@@ -2,8 +2,8 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using scg = global::System.Collections.Generic;
+using paoku;
 #pragma warning disable CS1591, CS0612, CS3021
-namespace paoku {
 
   public sealed partial class ProtobufSerializer : TypeModel
   {
@@ -159,20 +159,20 @@ namespace paoku {
       chat_type type = x.type;
       // CHAT_TYPE_GROUP is treated as the default and is not written, so the case for it below
       // never runs. A decoder that defaults to another value would misread a group message.
-      if (type != chat_type.CHAT_TYPE_GROUP)
+      if (type != chat_type.room_chat)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         // Enum members map to explicit wire numbers: GROUP to 1, ROOM to 2, WORLD to 3. The wire
         // number must not be taken as the enum's own underlying value.
         switch (type)
         {
-          case chat_type.CHAT_TYPE_GROUP:
+          case chat_type.room_chat:
             ProtoWriter.WriteInt32(1, dest);
             break;
-          case chat_type.CHAT_TYPE_ROOM:
+          case chat_type.private_chat:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case chat_type.CHAT_TYPE_WORLD:
+          case chat_type.world_chat:
             ProtoWriter.WriteInt32(3, dest);
             break;
           default:
@@ -226,13 +226,13 @@ namespace paoku {
             switch (value)
             {
               case 1:
-                chatType = chat_type.CHAT_TYPE_GROUP;
+                chatType = chat_type.room_chat;
                 break;
               case 2:
-                chatType = chat_type.CHAT_TYPE_ROOM;
+                chatType = chat_type.private_chat;
                 break;
               case 3:
-                chatType = chat_type.CHAT_TYPE_WORLD;
+                chatType = chat_type.world_chat;
                 break;
               default:
                 source.ThrowEnumException(typeof (chat_type), value);
@@ -382,7 +382,7 @@ namespace paoku {
           // StartSubItem reserves the length prefix, and EndSubItem fills it once the nested
           // message size is known.
           SubItemToken token = ProtoWriter.StartSubItem((object) instance, dest);
-          paoku.ProtobufSerializer.Write(instance, dest);
+          ProtobufSerializer.Write(instance, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -447,7 +447,7 @@ namespace paoku {
             {
               SubItemToken token = ProtoReader.StartSubItem(source);
               // Passing null makes the nested Read create a fresh spellKill for each entry.
-              paoku.CMSG_GameStatisticsInfo.spellKill spellKill = paoku.ProtobufSerializer.Read((paoku.CMSG_GameStatisticsInfo.spellKill) null, source);
+              paoku.CMSG_GameStatisticsInfo.spellKill spellKill = ProtobufSerializer.Read((paoku.CMSG_GameStatisticsInfo.spellKill) null, source);
               ProtoReader.EndSubItem(token, source);
               spellkills.Add(spellKill);
             }
@@ -591,25 +591,25 @@ namespace paoku {
       if (((object) x).GetType() != typeof (CMSG_GetTopRanking))
         TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GetTopRanking), ((object) x).GetType());
       TopRankType type = x.type;
-      // TopRankType.skill is the default and is not written, which leaves the skill case below
+      // TopRankType.GROUP_TYPE is the default and is not written, which leaves the skill case below
       // unreachable.
-      if (type != TopRankType.skill)
+      if (type != TopRankType.GROUP_TYPE)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Members map to the non-contiguous wire numbers 2, 5, 6 and 7. Any number in the gaps is
         // rejected on read.
         switch (type)
         {
-          case TopRankType.skill:
+          case TopRankType.GROUP_TYPE:
             ProtoWriter.WriteInt32(2, dest);
             break;
-          case TopRankType.diama_star:
+          case TopRankType.WORLD_TYPE:
             ProtoWriter.WriteInt32(5, dest);
             break;
-          case TopRankType.diama_fuhao:
+          case TopRankType.INTEGRAL_RACE_TYPE:
             ProtoWriter.WriteInt32(6, dest);
             break;
-          case TopRankType.diama_kill:
+          case TopRankType.KINGMATCH_RACE_TYPE:
             ProtoWriter.WriteInt32(7, dest);
             break;
           default:
@@ -644,16 +644,16 @@ namespace paoku {
           switch (value)
           {
             case 2:
-              topRankType = TopRankType.skill;
+              topRankType = TopRankType.GROUP_TYPE;
               break;
             case 5:
-              topRankType = TopRankType.diama_star;
+              topRankType = TopRankType.WORLD_TYPE;
               break;
             case 6:
-              topRankType = TopRankType.diama_fuhao;
+              topRankType = TopRankType.INTEGRAL_RACE_TYPE;
               break;
             case 7:
-              topRankType = TopRankType.diama_kill;
+              topRankType = TopRankType.KINGMATCH_RACE_TYPE;
               break;
             default:
               source.ThrowEnumException(typeof (TopRankType), value);
@@ -693,6 +693,5 @@ namespace paoku {
       ProtoWriter.AppendExtensionData((IExtensible) x, dest);
     }
   }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

@@ -2,8 +2,6 @@ using ProtoBuf;					//pb的库
 using ProtoBuf.Meta;
 
 
-namespace paoku
-{
 	#region ProtobufSerializer
     public sealed partial class ProtobufSerializer : TypeModel
     {
@@ -21,22 +19,22 @@ namespace paoku
             // editing these literals does.
             switch (value)
             {
-                case paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_NONE: 
+                case paoku.HiredsystemcmdOp.loaddata: 
                     ProtoWriter.WriteInt32((int)0, writer);
                     return;
-                case paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_PRE_START: 
+                case paoku.HiredsystemcmdOp.sendrole: 
                     ProtoWriter.WriteInt32((int)1, writer);
                     return;
-                case paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_START: 
+                case paoku.HiredsystemcmdOp.recall: 
                     ProtoWriter.WriteInt32((int)2, writer);
                     return;
-                case paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_MID: 
+                case paoku.HiredsystemcmdOp.hirerole: 
                     ProtoWriter.WriteInt32((int)3, writer);
                     return;
-                case paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_NEAR: 
+                case paoku.HiredsystemcmdOp.receive: 
                     ProtoWriter.WriteInt32((int)4, writer);
                     return;
-                case paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_END: 
+                case paoku.HiredsystemcmdOp.listroles: 
                     ProtoWriter.WriteInt32((int)5, writer);
                     return;
             }
@@ -54,18 +52,18 @@ namespace paoku
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case paoku.lang_code.ENGLISH: 
+                case paoku.lang_code.all: 
                     ProtoWriter.WriteInt32((int)0, writer);
                     return;
-                case paoku.lang_code.CHINESE_SIMPLIFIED: 
+                case paoku.lang_code.zh_cn: 
                     ProtoWriter.WriteInt32((int)1, writer);
                     return;
-                case paoku.lang_code.CHINESE_TRADITIONAL: 
+                case paoku.lang_code.zh_tw: 
                     ProtoWriter.WriteInt32((int)2, writer);
                     return;
                 // LANG_LENGTH is a real wire value here, so a reader that only knows 0..2 would
                 // reject it.
-                case paoku.lang_code.LANG_LENGTH: 
+                case paoku.lang_code.en_us: 
                     ProtoWriter.WriteInt32((int)3, writer);
                     return;
             }
@@ -81,22 +79,22 @@ namespace paoku
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case paoku.MailOp.THUMB_UP: 
+                case paoku.MailOp.MAIL_POST: 
                     ProtoWriter.WriteInt32((int)1, writer);
                     return;
-                case paoku.MailOp.THUMB_DOWN: 
+                case paoku.MailOp.MAIL_READ: 
                     ProtoWriter.WriteInt32((int)2, writer);
                     return;
-                case paoku.MailOp.DELETE_MAIL: 
+                case paoku.MailOp.MAIL_RECV: 
                     ProtoWriter.WriteInt32((int)3, writer);
                     return;
-                case paoku.MailOp.REPORT: 
+                case paoku.MailOp.MAIL_DEL: 
                     ProtoWriter.WriteInt32((int)4, writer);
                     return;
-                case paoku.MailOp.CLICK: 
+                case paoku.MailOp.MAIL_LOCK: 
                     ProtoWriter.WriteInt32((int)5, writer);
                     return;
-                case paoku.MailOp.RESPOND_ASK_ID: 
+                case paoku.MailOp.MAIL_UNLOCK: 
                     ProtoWriter.WriteInt32((int)6, writer);
                     return;
             }
@@ -111,13 +109,13 @@ namespace paoku
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case paoku.MailOpResult.OP_SUCCESS: 
+                case paoku.MailOpResult.MAIL_OP_SUCCESS: 
                     ProtoWriter.WriteInt32((int)0, writer);
                     return;
-                case paoku.MailOpResult.INVALID_PARAM: 
+                case paoku.MailOpResult.MAIL_NOT_FIND: 
                     ProtoWriter.WriteInt32((int)1, writer);
                     return;
-                case paoku.MailOpResult.UNKNOWN_ERROR: 
+                case paoku.MailOpResult.MAIL_ATTACHMENT_EMPTY: 
                     ProtoWriter.WriteInt32((int)2, writer);
                     return;
             }
@@ -135,270 +133,270 @@ namespace paoku
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case paoku.msgId.MSG_BeginLockedID: 
+                case paoku.msgId.SMSG_ERROR_CODE: 
                     ProtoWriter.WriteInt32((int)1000, writer);
                     return;
-                case paoku.msgId.MSG_MoveASK: 
+                case paoku.msgId.CMSG_REGISTER_ACCOUNT: 
                     ProtoWriter.WriteInt32((int)1001, writer);
                     return;
-                case paoku.msgId.MSG_MoveRES: 
+                case paoku.msgId.SMSG_REGISTER_ACCOUNT: 
                     ProtoWriter.WriteInt32((int)1002, writer);
                     return;
-                case paoku.msgId.MSG_SendCharMsgASK: 
+                case paoku.msgId.CMSG_ACCT_LOGIN: 
                     ProtoWriter.WriteInt32((int)1003, writer);
                     return;
-                case paoku.msgId.MSG_SendCharMsgRES: 
+                case paoku.msgId.SMSG_ACCT_LOGIN: 
                     ProtoWriter.WriteInt32((int)1004, writer);
                     return;
-                case paoku.msgId.MSG_CharMsgBroadCastRES: 
+                case paoku.msgId.SMSG_LOAD_CHARACTER_DATA: 
                     ProtoWriter.WriteInt32((int)1005, writer);
                     return;
-                case paoku.msgId.MSG_SCoreBroadCastRES: 
+                case paoku.msgId.CMSG_SEARCH_CHARACTER: 
                     ProtoWriter.WriteInt32((int)1006, writer);
                     return;
-                case paoku.msgId.MSG_CreateRoomRES: 
+                case paoku.msgId.SMSG_SEARCH_CHARACTER: 
                     ProtoWriter.WriteInt32((int)1007, writer);
                     return;
-                case paoku.msgId.MSG_JoinRoomASK: 
+                case paoku.msgId.CMSG_FRIEND_OPERATION: 
                     ProtoWriter.WriteInt32((int)1008, writer);
                     return;
-                case paoku.msgId.MSG_JoinRoomRES: 
+                case paoku.msgId.SMSG_FRIEND_OPERATION: 
                     ProtoWriter.WriteInt32((int)1009, writer);
                     return;
-                case paoku.msgId.MSG_JoinRoomASK_DONE: 
+                case paoku.msgId.CMSG_REQUEST_ENTER_GAME: 
                     ProtoWriter.WriteInt32((int)1010, writer);
                     return;
-                case paoku.msgId.MSG_EscapeRoomASK: 
+                case paoku.msgId.SMSG_CHARACTER_ENTER_GAME: 
                     ProtoWriter.WriteInt32((int)1011, writer);
                     return;
-                case paoku.msgId.MSG_EscapeRoomRES: 
+                case paoku.msgId.SMSG_CHARACTER_LEAVE_GAME: 
                     ProtoWriter.WriteInt32((int)1012, writer);
                     return;
-                case paoku.msgId.MSG_CreateCharacterASK: 
+                case paoku.msgId.SMSG_CHARACTER_LISTS: 
                     ProtoWriter.WriteInt32((int)1013, writer);
                     return;
-                case paoku.msgId.MSG_CreateCharacterRES: 
+                case paoku.msgId.CMSG_REQUEST_LEAVE_GAME: 
                     ProtoWriter.WriteInt32((int)1014, writer);
                     return;
-                case paoku.msgId.MSG_JoinMapASK: 
+                case paoku.msgId.CMSG_GAME_CHANGEMAP: 
                     ProtoWriter.WriteInt32((int)1015, writer);
                     return;
-                case paoku.msgId.MSG_JoinMapRES: 
+                case paoku.msgId.SMSG_GAME_CHANGEMAP: 
                     ProtoWriter.WriteInt32((int)1016, writer);
                     return;
-                case paoku.msgId.MSG_EscapeMapASK: 
+                case paoku.msgId.CMSG_GAME_INVITE_CHARACTER: 
                     ProtoWriter.WriteInt32((int)1017, writer);
                     return;
-                case paoku.msgId.MSG_EscapeMapRES: 
+                case paoku.msgId.SMSG_GAME_INVITE_CHARACTER: 
                     ProtoWriter.WriteInt32((int)1018, writer);
                     return;
-                case paoku.msgId.MSG_JoinMapBroadcastRES: 
+                case paoku.msgId.CMSG_GAME_START_REQUEST: 
                     ProtoWriter.WriteInt32((int)1019, writer);
                     return;
-                case paoku.msgId.MSG_EscapeMapBroadcastRES: 
+                case paoku.msgId.CMSG_GAME_SELECT_MAP: 
                     ProtoWriter.WriteInt32((int)1020, writer);
                     return;
-                case paoku.msgId.MSG_PacketBatchRES: 
+                case paoku.msgId.SMSG_GAME_SELECT_MAP: 
                     ProtoWriter.WriteInt32((int)1021, writer);
                     return;
-                case paoku.msgId.MSG_GameStartRES: 
+                case paoku.msgId.SMSG_GAME_START_LOADING: 
                     ProtoWriter.WriteInt32((int)1022, writer);
                     return;
-                case paoku.msgId.MSG_GameResultRES: 
+                case paoku.msgId.CMSG_GAME_LOADING_SUCCESS: 
                     ProtoWriter.WriteInt32((int)1023, writer);
                     return;
-                case paoku.msgId.MSG_PlayerHelloASK: 
+                case paoku.msgId.SMSG_GAME_START_MATCH: 
                     ProtoWriter.WriteInt32((int)1024, writer);
                     return;
-                case paoku.msgId.MSG_PlayerHelloRES: 
+                case paoku.msgId.CMSG_GAME_CHARACTER_RUN: 
                     ProtoWriter.WriteInt32((int)1025, writer);
                     return;
-                case paoku.msgId.MSG_ReconnectASK: 
+                case paoku.msgId.SMSG_GAME_CHARACTER_RUN: 
                     ProtoWriter.WriteInt32((int)1026, writer);
                     return;
-                case paoku.msgId.MSG_ReconnectRES: 
+                case paoku.msgId.SMSG_GAME_RESULT_NOTICE: 
                     ProtoWriter.WriteInt32((int)1027, writer);
                     return;
-                case paoku.msgId.MSG_TcpReconnectRES: 
+                case paoku.msgId.CMSG_GAME_CAST_SKILL: 
                     ProtoWriter.WriteInt32((int)1028, writer);
                     return;
-                case paoku.msgId.MSG_StartEntryASK: 
+                case paoku.msgId.SMSG_GAME_CAST_SKILL: 
                     ProtoWriter.WriteInt32((int)1029, writer);
                     return;
-                case paoku.msgId.MSG_StartEntryRES: 
+                case paoku.msgId.CMSG_GAME_CHAT: 
                     ProtoWriter.WriteInt32((int)1030, writer);
                     return;
-                case paoku.msgId.MSG_ConfirmEntryASK: 
+                case paoku.msgId.SMSG_GAME_CHAT: 
                     ProtoWriter.WriteInt32((int)1031, writer);
                     return;
-                case paoku.msgId.MSG_ConfirmEntryRES: 
+                case paoku.msgId.CMSG_CHARACTER_BUY_ITEM: 
                     ProtoWriter.WriteInt32((int)1032, writer);
                     return;
-                case paoku.msgId.MSG_CancelEntryASK: 
+                case paoku.msgId.SMSG_CHARACTER_MOD_ITEM: 
                     ProtoWriter.WriteInt32((int)1033, writer);
                     return;
-                case paoku.msgId.MSG_CancelEntryRES: 
+                case paoku.msgId.CMSG_CHARACTER_USE_ITEM: 
                     ProtoWriter.WriteInt32((int)1034, writer);
                     return;
-                case paoku.msgId.MSG_EntryBroadcastRES: 
+                case paoku.msgId.CMSG_GAME_KICK_ENTITY: 
                     ProtoWriter.WriteInt32((int)1035, writer);
                     return;
-                case paoku.msgId.MSG_StartRacingASK: 
+                case paoku.msgId.SMSG_MAIL_NEW_MAIL_NOTICE: 
                     ProtoWriter.WriteInt32((int)1036, writer);
                     return;
-                case paoku.msgId.MSG_StartRacingRES: 
+                case paoku.msgId.CMSG_MAIL_OP_REQUEST: 
                     ProtoWriter.WriteInt32((int)1037, writer);
                     return;
-                case paoku.msgId.MSG_StartRacingBroadcastRES: 
+                case paoku.msgId.SMSG_MAIL_OP_RESULT: 
                     ProtoWriter.WriteInt32((int)1038, writer);
                     return;
-                case paoku.msgId.MSG_ProceedDayASK: 
+                case paoku.msgId.CMSG_DAILY_LOGIN: 
                     ProtoWriter.WriteInt32((int)1039, writer);
                     return;
-                case paoku.msgId.MSG_ProceedDayRES: 
+                case paoku.msgId.SMSG_DAILY_LOGIN: 
                     ProtoWriter.WriteInt32((int)1040, writer);
                     return;
-                case paoku.msgId.MSG_TicketIssueBroadcastRES: 
+                case paoku.msgId.SMSG_GAME_STATISTICS_INFO: 
                     ProtoWriter.WriteInt32((int)1041, writer);
                     return;
-                case paoku.msgId.MSG_SettleDayASK: 
+                case paoku.msgId.CMSG_GAME_STATISTICS_INFO: 
                     ProtoWriter.WriteInt32((int)1042, writer);
                     return;
-                case paoku.msgId.MSG_SettleDayBroadcastRES: 
+                case paoku.msgId.SMSG_QUEST_UPDATE: 
                     ProtoWriter.WriteInt32((int)1043, writer);
                     return;
-                case paoku.msgId.MSG_PitBossNoticeBroadcastRES: 
+                case paoku.msgId.CMSG_REFRESH_DAILY_TASKS: 
                     ProtoWriter.WriteInt32((int)1044, writer);
                     return;
-                case paoku.msgId.MSG_ClientNoticeBroadcastRES: 
+                case paoku.msgId.CMSG_RECV_TASK_ATTACHMENTS: 
                     ProtoWriter.WriteInt32((int)1045, writer);
                     return;
-                case paoku.msgId.MSG_EscapeRaceGameBroadcastRES: 
+                case paoku.msgId.SMSG_RECV_TASK_ATTACHMENTS: 
                     ProtoWriter.WriteInt32((int)1046, writer);
                     return;
-                case paoku.msgId.MSG_RecoveryHpRES: 
+                case paoku.msgId.SMSG_UPDATE_GAME_SCORE: 
                     ProtoWriter.WriteInt32((int)1047, writer);
                     return;
-                case paoku.msgId.MSG_reconnectRES2: 
+                case paoku.msgId.CMSG_MODE_NICK_NAME: 
                     ProtoWriter.WriteInt32((int)1048, writer);
                     return;
-                case paoku.msgId.MSG_consumeLimitTimeAndRecoverHpASK: 
+                case paoku.msgId.SMSG_MODE_NICK_NAME: 
                     ProtoWriter.WriteInt32((int)1049, writer);
                     return;
-                case paoku.msgId.MSG_consumeLimitTimeAndRecoverHpRES: 
+                case paoku.msgId.CMSG_MODE_ICONID: 
                     ProtoWriter.WriteInt32((int)1050, writer);
                     return;
-                case paoku.msgId.MSG_ConnectionIssueBroadcastRES: 
+                case paoku.msgId.SMSG_MODE_ICONID: 
                     ProtoWriter.WriteInt32((int)1051, writer);
                     return;
-                case paoku.msgId.MSG_consumeLimitTimeAndRecoverHpASK2: 
+                case paoku.msgId.CMSG_ACCT_LOGOUT: 
                     ProtoWriter.WriteInt32((int)1052, writer);
                     return;
-                case paoku.msgId.MSG_consumeLimitTimeAndRecoverHpRES2: 
+                case paoku.msgId.CMSG_ACCT_RELOGIN: 
                     ProtoWriter.WriteInt32((int)1053, writer);
                     return;
-                case paoku.msgId.MSG_recoveryPlayerHPBroadcastRES: 
+                case paoku.msgId.SMSG_ACCT_RELOGIN: 
                     ProtoWriter.WriteInt32((int)1054, writer);
                     return;
-                case paoku.msgId.MSG_globalSceneBroadcastNoGidRES: 
+                case paoku.msgId.CMSG_GET_TOP_RANKING: 
                     ProtoWriter.WriteInt32((int)1055, writer);
                     return;
-                case paoku.msgId.MSG_configGoodsNoticeASK: 
+                case paoku.msgId.SMSG_GET_TOP_RANKING: 
                     ProtoWriter.WriteInt32((int)1056, writer);
                     return;
-                case paoku.msgId.MSG_configGoodsNoticeRES: 
+                case paoku.msgId.SMSG_NEW_CHARACTER: 
                     ProtoWriter.WriteInt32((int)1057, writer);
                     return;
-                case paoku.msgId.MSG_configGoodsNoticeBroadcastRES: 
+                case paoku.msgId.CMSG_NEW_CHARACTER: 
                     ProtoWriter.WriteInt32((int)1058, writer);
                     return;
-                case paoku.msgId.MSG_addRacehorseASK: 
+                case paoku.msgId.SMSG_SYS_MESSAGE: 
                     ProtoWriter.WriteInt32((int)1059, writer);
                     return;
-                case paoku.msgId.MSG_addRacehorseRES: 
+                case paoku.msgId.CMSG_ARENA_OP: 
                     ProtoWriter.WriteInt32((int)1060, writer);
                     return;
-                case paoku.msgId.MSG_addRacehorseBroadcastRES: 
+                case paoku.msgId.SMSG_UPDATE_ARENA: 
                     ProtoWriter.WriteInt32((int)1061, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorseDisplaceASK: 
+                case paoku.msgId.CMSG_QUERY_USER_INFO: 
                     ProtoWriter.WriteInt32((int)1062, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorseDisplaceRES: 
+                case paoku.msgId.SMSG_QUERY_USER_INFO: 
                     ProtoWriter.WriteInt32((int)1063, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorseDisplaceBroadcastRES: 
+                case paoku.msgId.CMSG_UPGRADE_ROLE: 
                     ProtoWriter.WriteInt32((int)1064, writer);
                     return;
-                case paoku.msgId.MSG_DeleteRacehorseASK: 
+                case paoku.msgId.SMSG_UPGRADE_ROLE: 
                     ProtoWriter.WriteInt32((int)1065, writer);
                     return;
-                case paoku.msgId.MSG_DeleteRacehorseRES: 
+                case paoku.msgId.SMSG_USEDAOJU_INGAME: 
                     ProtoWriter.WriteInt32((int)1066, writer);
                     return;
-                case paoku.msgId.MSG_DeleteRacehorseBroadcastRES: 
+                case paoku.msgId.CMSG_GETREWARD: 
                     ProtoWriter.WriteInt32((int)1067, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorsePriceASK: 
+                case paoku.msgId.CMSG_ACTIVITIES_OP: 
                     ProtoWriter.WriteInt32((int)1068, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorsePriceRES: 
+                case paoku.msgId.SMSG_ACTIVITIES_OP: 
                     ProtoWriter.WriteInt32((int)1069, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorsePriceBroadcastRES: 
+                case paoku.msgId.CMSG_BINGO_REQUEST: 
                     ProtoWriter.WriteInt32((int)1070, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorseOddsASK: 
+                case paoku.msgId.SMSG_BINGO_REWARD: 
                     ProtoWriter.WriteInt32((int)1071, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorseOddsRES: 
+                case paoku.msgId.CMSG_UNITY_ADSREWARDS: 
                     ProtoWriter.WriteInt32((int)1072, writer);
                     return;
-                case paoku.msgId.MSG_SetRacehorseOddsBroadcastRES: 
+                case paoku.msgId.CMSG_PING: 
                     ProtoWriter.WriteInt32((int)1073, writer);
                     return;
-                case paoku.msgId.MSG_UpdateRacehorseASK: 
+                case paoku.msgId.SMSG_PING: 
                     ProtoWriter.WriteInt32((int)1074, writer);
                     return;
-                case paoku.msgId.MSG_UpdateRacehorseRES: 
+                case paoku.msgId.CMSG_CHANGE_SETING: 
                     ProtoWriter.WriteInt32((int)1075, writer);
                     return;
-                case paoku.msgId.MSG_UpdateRacehorseBroadcastRES: 
+                case paoku.msgId.CMSG_REPORT_GAMERESULT: 
                     ProtoWriter.WriteInt32((int)1076, writer);
                     return;
-                case paoku.msgId.MSG_querySelectedRacecarASK: 
+                case paoku.msgId.CMSG_REPORT_CHATMSG: 
                     ProtoWriter.WriteInt32((int)1077, writer);
                     return;
-                case paoku.msgId.MSG_querySelectedRacecarRES: 
+                case paoku.msgId.CMSG_COMPLETE_STAGE: 
                     ProtoWriter.WriteInt32((int)1078, writer);
                     return;
-                case paoku.msgId.MSG_moveRacecarASK: 
+                case paoku.msgId.SMSG_PURCHASED_ITEMS_NOT: 
                     ProtoWriter.WriteInt32((int)1079, writer);
                     return;
-                case paoku.msgId.MSG_moveRacecarRES: 
+                case paoku.msgId.CMSG_RACEKINGMATCH_OP: 
                     ProtoWriter.WriteInt32((int)1080, writer);
                     return;
-                case paoku.msgId.MSG_BroadcastRacecarPosSP: 
+                case paoku.msgId.SMSG_RACEKINGMATCH_UPDATE: 
                     ProtoWriter.WriteInt32((int)1081, writer);
                     return;
-                case paoku.msgId.MSG_setDeviceStatusASK: 
+                case paoku.msgId.SMSG_RACEKINGMATCH_CHAMPION: 
                     ProtoWriter.WriteInt32((int)1082, writer);
                     return;
-                case paoku.msgId.MSG_setDeviceStatusRES: 
+                case paoku.msgId.SMSG_RACEKINGMATCH_BILLING: 
                     ProtoWriter.WriteInt32((int)1083, writer);
                     return;
-                case paoku.msgId.MSG_setDeviceStatusBroadcastRES: 
+                case paoku.msgId.CMSG_HIREDSYSTEM_OP: 
                     ProtoWriter.WriteInt32((int)1084, writer);
                     return;
                 // The reserved ids still round-trip, so they are accepted on the wire like any
                 // live id.
-                case paoku.msgId.MSG_ReservedID1085: 
+                case paoku.msgId.SMSG_HIREDSYSTEM_OP: 
                     ProtoWriter.WriteInt32((int)1085, writer);
                     return;
-                case paoku.msgId.MSG_ReservedID1086: 
+                case paoku.msgId.CMSG_SKILL_UPGRADE: 
                     ProtoWriter.WriteInt32((int)1086, writer);
                     return;
-                case paoku.msgId.MSG_EndLockedID: 
+                case paoku.msgId.SMSG_SKILL_UPGRADE: 
                     ProtoWriter.WriteInt32((int)1087, writer);
                     return;
             }
@@ -414,23 +412,23 @@ namespace paoku
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case paoku.RacekingmatchOp.ADD_BET: 
+                case paoku.RacekingmatchOp.SIGN_UP: 
                     ProtoWriter.WriteInt32((int)1, writer);
                     return;
-                case paoku.RacekingmatchOp.QUIT_RACE_REQ: 
+                case paoku.RacekingmatchOp.SELECT_ROLES: 
                     ProtoWriter.WriteInt32((int)2, writer);
                     return;
-                case paoku.RacekingmatchOp.RETRY_RACE_RESULT_REQ: 
+                case paoku.RacekingmatchOp.SUPPORT: 
                     ProtoWriter.WriteInt32((int)3, writer);
                     return;
-                case paoku.RacekingmatchOp.RECONNECT_REQ: 
+                case paoku.RacekingmatchOp.UNSELECT: 
                     ProtoWriter.WriteInt32((int)4, writer);
                     return;
-                case paoku.RacekingmatchOp.ASK_PLAYER_INFO: 
+                case paoku.RacekingmatchOp.LISTPREVCHAMPION: 
                     ProtoWriter.WriteInt32((int)5, writer);
                     return;
                 // 100 still fits in one varint byte, because it is below 128.
-                case paoku.RacekingmatchOp.RESPOND: 
+                case paoku.RacekingmatchOp.UPDATE: 
                     ProtoWriter.WriteInt32((int)100, writer);
                     return;
             }
@@ -455,12 +453,12 @@ namespace paoku
             // unknown number is never turned into an enum value.
             switch (raw)
             {
-                case (int)0: result = (paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_NONE); break;
-                case (int)1: result = (paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_PRE_START); break;
-                case (int)2: result = (paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_START); break;
-                case (int)3: result = (paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_MID); break;
-                case (int)4: result = (paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_NEAR); break;
-                case (int)5: result = (paoku.HiredsystemcmdOp.HIREDSYSTEMCMD_END); break;
+                case (int)0: result = (paoku.HiredsystemcmdOp.loaddata); break;
+                case (int)1: result = (paoku.HiredsystemcmdOp.sendrole); break;
+                case (int)2: result = (paoku.HiredsystemcmdOp.recall); break;
+                case (int)3: result = (paoku.HiredsystemcmdOp.hirerole); break;
+                case (int)4: result = (paoku.HiredsystemcmdOp.receive); break;
+                case (int)5: result = (paoku.HiredsystemcmdOp.listroles); break;
                 // protobuf-net throws from here, so the break after it never completes normally.
                 default: reader.ThrowEnumException(typeof(paoku.HiredsystemcmdOp), raw); break;
             }
@@ -476,10 +474,10 @@ namespace paoku
             // deserialize until a case is added here and in Write.
             switch (raw)
             {
-                case (int)0: result = (paoku.lang_code.ENGLISH); break;
-                case (int)1: result = (paoku.lang_code.CHINESE_SIMPLIFIED); break;
-                case (int)2: result = (paoku.lang_code.CHINESE_TRADITIONAL); break;
-                case (int)3: result = (paoku.lang_code.LANG_LENGTH); break;
+                case (int)0: result = (paoku.lang_code.all); break;
+                case (int)1: result = (paoku.lang_code.zh_cn); break;
+                case (int)2: result = (paoku.lang_code.zh_tw); break;
+                case (int)3: result = (paoku.lang_code.en_us); break;
                 default: reader.ThrowEnumException(typeof(paoku.lang_code), raw); break;
             }
             return result;
@@ -495,12 +493,12 @@ namespace paoku
             // therefore not readable as a MailOp.
             switch (raw)
             {
-                case (int)1: result = (paoku.MailOp.THUMB_UP); break;
-                case (int)2: result = (paoku.MailOp.THUMB_DOWN); break;
-                case (int)3: result = (paoku.MailOp.DELETE_MAIL); break;
-                case (int)4: result = (paoku.MailOp.REPORT); break;
-                case (int)5: result = (paoku.MailOp.CLICK); break;
-                case (int)6: result = (paoku.MailOp.RESPOND_ASK_ID); break;
+                case (int)1: result = (paoku.MailOp.MAIL_POST); break;
+                case (int)2: result = (paoku.MailOp.MAIL_READ); break;
+                case (int)3: result = (paoku.MailOp.MAIL_RECV); break;
+                case (int)4: result = (paoku.MailOp.MAIL_DEL); break;
+                case (int)5: result = (paoku.MailOp.MAIL_LOCK); break;
+                case (int)6: result = (paoku.MailOp.MAIL_UNLOCK); break;
                 default: reader.ThrowEnumException(typeof(paoku.MailOp), raw); break;
             }
             return result;
@@ -514,9 +512,9 @@ namespace paoku
             // being read as UNKNOWN_ERROR.
             switch (raw)
             {
-                case (int)0: result = (paoku.MailOpResult.OP_SUCCESS); break;
-                case (int)1: result = (paoku.MailOpResult.INVALID_PARAM); break;
-                case (int)2: result = (paoku.MailOpResult.UNKNOWN_ERROR); break;
+                case (int)0: result = (paoku.MailOpResult.MAIL_OP_SUCCESS); break;
+                case (int)1: result = (paoku.MailOpResult.MAIL_NOT_FIND); break;
+                case (int)2: result = (paoku.MailOpResult.MAIL_ATTACHMENT_EMPTY); break;
                 default: reader.ThrowEnumException(typeof(paoku.MailOpResult), raw); break;
             }
             return result;
@@ -532,94 +530,94 @@ namespace paoku
             // not the other breaks the round trip in that direction only.
             switch (raw)
             {
-                case (int)1000: result = (paoku.msgId.MSG_BeginLockedID); break;
-                case (int)1001: result = (paoku.msgId.MSG_MoveASK); break;
-                case (int)1002: result = (paoku.msgId.MSG_MoveRES); break;
-                case (int)1003: result = (paoku.msgId.MSG_SendCharMsgASK); break;
-                case (int)1004: result = (paoku.msgId.MSG_SendCharMsgRES); break;
-                case (int)1005: result = (paoku.msgId.MSG_CharMsgBroadCastRES); break;
-                case (int)1006: result = (paoku.msgId.MSG_SCoreBroadCastRES); break;
-                case (int)1007: result = (paoku.msgId.MSG_CreateRoomRES); break;
-                case (int)1008: result = (paoku.msgId.MSG_JoinRoomASK); break;
-                case (int)1009: result = (paoku.msgId.MSG_JoinRoomRES); break;
-                case (int)1010: result = (paoku.msgId.MSG_JoinRoomASK_DONE); break;
-                case (int)1011: result = (paoku.msgId.MSG_EscapeRoomASK); break;
-                case (int)1012: result = (paoku.msgId.MSG_EscapeRoomRES); break;
-                case (int)1013: result = (paoku.msgId.MSG_CreateCharacterASK); break;
-                case (int)1014: result = (paoku.msgId.MSG_CreateCharacterRES); break;
-                case (int)1015: result = (paoku.msgId.MSG_JoinMapASK); break;
-                case (int)1016: result = (paoku.msgId.MSG_JoinMapRES); break;
-                case (int)1017: result = (paoku.msgId.MSG_EscapeMapASK); break;
-                case (int)1018: result = (paoku.msgId.MSG_EscapeMapRES); break;
-                case (int)1019: result = (paoku.msgId.MSG_JoinMapBroadcastRES); break;
-                case (int)1020: result = (paoku.msgId.MSG_EscapeMapBroadcastRES); break;
-                case (int)1021: result = (paoku.msgId.MSG_PacketBatchRES); break;
-                case (int)1022: result = (paoku.msgId.MSG_GameStartRES); break;
-                case (int)1023: result = (paoku.msgId.MSG_GameResultRES); break;
-                case (int)1024: result = (paoku.msgId.MSG_PlayerHelloASK); break;
-                case (int)1025: result = (paoku.msgId.MSG_PlayerHelloRES); break;
-                case (int)1026: result = (paoku.msgId.MSG_ReconnectASK); break;
-                case (int)1027: result = (paoku.msgId.MSG_ReconnectRES); break;
-                case (int)1028: result = (paoku.msgId.MSG_TcpReconnectRES); break;
-                case (int)1029: result = (paoku.msgId.MSG_StartEntryASK); break;
-                case (int)1030: result = (paoku.msgId.MSG_StartEntryRES); break;
-                case (int)1031: result = (paoku.msgId.MSG_ConfirmEntryASK); break;
-                case (int)1032: result = (paoku.msgId.MSG_ConfirmEntryRES); break;
-                case (int)1033: result = (paoku.msgId.MSG_CancelEntryASK); break;
-                case (int)1034: result = (paoku.msgId.MSG_CancelEntryRES); break;
-                case (int)1035: result = (paoku.msgId.MSG_EntryBroadcastRES); break;
-                case (int)1036: result = (paoku.msgId.MSG_StartRacingASK); break;
-                case (int)1037: result = (paoku.msgId.MSG_StartRacingRES); break;
-                case (int)1038: result = (paoku.msgId.MSG_StartRacingBroadcastRES); break;
-                case (int)1039: result = (paoku.msgId.MSG_ProceedDayASK); break;
-                case (int)1040: result = (paoku.msgId.MSG_ProceedDayRES); break;
-                case (int)1041: result = (paoku.msgId.MSG_TicketIssueBroadcastRES); break;
-                case (int)1042: result = (paoku.msgId.MSG_SettleDayASK); break;
-                case (int)1043: result = (paoku.msgId.MSG_SettleDayBroadcastRES); break;
-                case (int)1044: result = (paoku.msgId.MSG_PitBossNoticeBroadcastRES); break;
-                case (int)1045: result = (paoku.msgId.MSG_ClientNoticeBroadcastRES); break;
-                case (int)1046: result = (paoku.msgId.MSG_EscapeRaceGameBroadcastRES); break;
-                case (int)1047: result = (paoku.msgId.MSG_RecoveryHpRES); break;
-                case (int)1048: result = (paoku.msgId.MSG_reconnectRES2); break;
-                case (int)1049: result = (paoku.msgId.MSG_consumeLimitTimeAndRecoverHpASK); break;
-                case (int)1050: result = (paoku.msgId.MSG_consumeLimitTimeAndRecoverHpRES); break;
-                case (int)1051: result = (paoku.msgId.MSG_ConnectionIssueBroadcastRES); break;
-                case (int)1052: result = (paoku.msgId.MSG_consumeLimitTimeAndRecoverHpASK2); break;
-                case (int)1053: result = (paoku.msgId.MSG_consumeLimitTimeAndRecoverHpRES2); break;
-                case (int)1054: result = (paoku.msgId.MSG_recoveryPlayerHPBroadcastRES); break;
-                case (int)1055: result = (paoku.msgId.MSG_globalSceneBroadcastNoGidRES); break;
-                case (int)1056: result = (paoku.msgId.MSG_configGoodsNoticeASK); break;
-                case (int)1057: result = (paoku.msgId.MSG_configGoodsNoticeRES); break;
-                case (int)1058: result = (paoku.msgId.MSG_configGoodsNoticeBroadcastRES); break;
-                case (int)1059: result = (paoku.msgId.MSG_addRacehorseASK); break;
-                case (int)1060: result = (paoku.msgId.MSG_addRacehorseRES); break;
-                case (int)1061: result = (paoku.msgId.MSG_addRacehorseBroadcastRES); break;
-                case (int)1062: result = (paoku.msgId.MSG_SetRacehorseDisplaceASK); break;
-                case (int)1063: result = (paoku.msgId.MSG_SetRacehorseDisplaceRES); break;
-                case (int)1064: result = (paoku.msgId.MSG_SetRacehorseDisplaceBroadcastRES); break;
-                case (int)1065: result = (paoku.msgId.MSG_DeleteRacehorseASK); break;
-                case (int)1066: result = (paoku.msgId.MSG_DeleteRacehorseRES); break;
-                case (int)1067: result = (paoku.msgId.MSG_DeleteRacehorseBroadcastRES); break;
-                case (int)1068: result = (paoku.msgId.MSG_SetRacehorsePriceASK); break;
-                case (int)1069: result = (paoku.msgId.MSG_SetRacehorsePriceRES); break;
-                case (int)1070: result = (paoku.msgId.MSG_SetRacehorsePriceBroadcastRES); break;
-                case (int)1071: result = (paoku.msgId.MSG_SetRacehorseOddsASK); break;
-                case (int)1072: result = (paoku.msgId.MSG_SetRacehorseOddsRES); break;
-                case (int)1073: result = (paoku.msgId.MSG_SetRacehorseOddsBroadcastRES); break;
-                case (int)1074: result = (paoku.msgId.MSG_UpdateRacehorseASK); break;
-                case (int)1075: result = (paoku.msgId.MSG_UpdateRacehorseRES); break;
-                case (int)1076: result = (paoku.msgId.MSG_UpdateRacehorseBroadcastRES); break;
-                case (int)1077: result = (paoku.msgId.MSG_querySelectedRacecarASK); break;
-                case (int)1078: result = (paoku.msgId.MSG_querySelectedRacecarRES); break;
-                case (int)1079: result = (paoku.msgId.MSG_moveRacecarASK); break;
-                case (int)1080: result = (paoku.msgId.MSG_moveRacecarRES); break;
-                case (int)1081: result = (paoku.msgId.MSG_BroadcastRacecarPosSP); break;
-                case (int)1082: result = (paoku.msgId.MSG_setDeviceStatusASK); break;
-                case (int)1083: result = (paoku.msgId.MSG_setDeviceStatusRES); break;
-                case (int)1084: result = (paoku.msgId.MSG_setDeviceStatusBroadcastRES); break;
-                case (int)1085: result = (paoku.msgId.MSG_ReservedID1085); break;
-                case (int)1086: result = (paoku.msgId.MSG_ReservedID1086); break;
-                case (int)1087: result = (paoku.msgId.MSG_EndLockedID); break;
+                case (int)1000: result = (paoku.msgId.SMSG_ERROR_CODE); break;
+                case (int)1001: result = (paoku.msgId.CMSG_REGISTER_ACCOUNT); break;
+                case (int)1002: result = (paoku.msgId.SMSG_REGISTER_ACCOUNT); break;
+                case (int)1003: result = (paoku.msgId.CMSG_ACCT_LOGIN); break;
+                case (int)1004: result = (paoku.msgId.SMSG_ACCT_LOGIN); break;
+                case (int)1005: result = (paoku.msgId.SMSG_LOAD_CHARACTER_DATA); break;
+                case (int)1006: result = (paoku.msgId.CMSG_SEARCH_CHARACTER); break;
+                case (int)1007: result = (paoku.msgId.SMSG_SEARCH_CHARACTER); break;
+                case (int)1008: result = (paoku.msgId.CMSG_FRIEND_OPERATION); break;
+                case (int)1009: result = (paoku.msgId.SMSG_FRIEND_OPERATION); break;
+                case (int)1010: result = (paoku.msgId.CMSG_REQUEST_ENTER_GAME); break;
+                case (int)1011: result = (paoku.msgId.SMSG_CHARACTER_ENTER_GAME); break;
+                case (int)1012: result = (paoku.msgId.SMSG_CHARACTER_LEAVE_GAME); break;
+                case (int)1013: result = (paoku.msgId.SMSG_CHARACTER_LISTS); break;
+                case (int)1014: result = (paoku.msgId.CMSG_REQUEST_LEAVE_GAME); break;
+                case (int)1015: result = (paoku.msgId.CMSG_GAME_CHANGEMAP); break;
+                case (int)1016: result = (paoku.msgId.SMSG_GAME_CHANGEMAP); break;
+                case (int)1017: result = (paoku.msgId.CMSG_GAME_INVITE_CHARACTER); break;
+                case (int)1018: result = (paoku.msgId.SMSG_GAME_INVITE_CHARACTER); break;
+                case (int)1019: result = (paoku.msgId.CMSG_GAME_START_REQUEST); break;
+                case (int)1020: result = (paoku.msgId.CMSG_GAME_SELECT_MAP); break;
+                case (int)1021: result = (paoku.msgId.SMSG_GAME_SELECT_MAP); break;
+                case (int)1022: result = (paoku.msgId.SMSG_GAME_START_LOADING); break;
+                case (int)1023: result = (paoku.msgId.CMSG_GAME_LOADING_SUCCESS); break;
+                case (int)1024: result = (paoku.msgId.SMSG_GAME_START_MATCH); break;
+                case (int)1025: result = (paoku.msgId.CMSG_GAME_CHARACTER_RUN); break;
+                case (int)1026: result = (paoku.msgId.SMSG_GAME_CHARACTER_RUN); break;
+                case (int)1027: result = (paoku.msgId.SMSG_GAME_RESULT_NOTICE); break;
+                case (int)1028: result = (paoku.msgId.CMSG_GAME_CAST_SKILL); break;
+                case (int)1029: result = (paoku.msgId.SMSG_GAME_CAST_SKILL); break;
+                case (int)1030: result = (paoku.msgId.CMSG_GAME_CHAT); break;
+                case (int)1031: result = (paoku.msgId.SMSG_GAME_CHAT); break;
+                case (int)1032: result = (paoku.msgId.CMSG_CHARACTER_BUY_ITEM); break;
+                case (int)1033: result = (paoku.msgId.SMSG_CHARACTER_MOD_ITEM); break;
+                case (int)1034: result = (paoku.msgId.CMSG_CHARACTER_USE_ITEM); break;
+                case (int)1035: result = (paoku.msgId.CMSG_GAME_KICK_ENTITY); break;
+                case (int)1036: result = (paoku.msgId.SMSG_MAIL_NEW_MAIL_NOTICE); break;
+                case (int)1037: result = (paoku.msgId.CMSG_MAIL_OP_REQUEST); break;
+                case (int)1038: result = (paoku.msgId.SMSG_MAIL_OP_RESULT); break;
+                case (int)1039: result = (paoku.msgId.CMSG_DAILY_LOGIN); break;
+                case (int)1040: result = (paoku.msgId.SMSG_DAILY_LOGIN); break;
+                case (int)1041: result = (paoku.msgId.SMSG_GAME_STATISTICS_INFO); break;
+                case (int)1042: result = (paoku.msgId.CMSG_GAME_STATISTICS_INFO); break;
+                case (int)1043: result = (paoku.msgId.SMSG_QUEST_UPDATE); break;
+                case (int)1044: result = (paoku.msgId.CMSG_REFRESH_DAILY_TASKS); break;
+                case (int)1045: result = (paoku.msgId.CMSG_RECV_TASK_ATTACHMENTS); break;
+                case (int)1046: result = (paoku.msgId.SMSG_RECV_TASK_ATTACHMENTS); break;
+                case (int)1047: result = (paoku.msgId.SMSG_UPDATE_GAME_SCORE); break;
+                case (int)1048: result = (paoku.msgId.CMSG_MODE_NICK_NAME); break;
+                case (int)1049: result = (paoku.msgId.SMSG_MODE_NICK_NAME); break;
+                case (int)1050: result = (paoku.msgId.CMSG_MODE_ICONID); break;
+                case (int)1051: result = (paoku.msgId.SMSG_MODE_ICONID); break;
+                case (int)1052: result = (paoku.msgId.CMSG_ACCT_LOGOUT); break;
+                case (int)1053: result = (paoku.msgId.CMSG_ACCT_RELOGIN); break;
+                case (int)1054: result = (paoku.msgId.SMSG_ACCT_RELOGIN); break;
+                case (int)1055: result = (paoku.msgId.CMSG_GET_TOP_RANKING); break;
+                case (int)1056: result = (paoku.msgId.SMSG_GET_TOP_RANKING); break;
+                case (int)1057: result = (paoku.msgId.SMSG_NEW_CHARACTER); break;
+                case (int)1058: result = (paoku.msgId.CMSG_NEW_CHARACTER); break;
+                case (int)1059: result = (paoku.msgId.SMSG_SYS_MESSAGE); break;
+                case (int)1060: result = (paoku.msgId.CMSG_ARENA_OP); break;
+                case (int)1061: result = (paoku.msgId.SMSG_UPDATE_ARENA); break;
+                case (int)1062: result = (paoku.msgId.CMSG_QUERY_USER_INFO); break;
+                case (int)1063: result = (paoku.msgId.SMSG_QUERY_USER_INFO); break;
+                case (int)1064: result = (paoku.msgId.CMSG_UPGRADE_ROLE); break;
+                case (int)1065: result = (paoku.msgId.SMSG_UPGRADE_ROLE); break;
+                case (int)1066: result = (paoku.msgId.SMSG_USEDAOJU_INGAME); break;
+                case (int)1067: result = (paoku.msgId.CMSG_GETREWARD); break;
+                case (int)1068: result = (paoku.msgId.CMSG_ACTIVITIES_OP); break;
+                case (int)1069: result = (paoku.msgId.SMSG_ACTIVITIES_OP); break;
+                case (int)1070: result = (paoku.msgId.CMSG_BINGO_REQUEST); break;
+                case (int)1071: result = (paoku.msgId.SMSG_BINGO_REWARD); break;
+                case (int)1072: result = (paoku.msgId.CMSG_UNITY_ADSREWARDS); break;
+                case (int)1073: result = (paoku.msgId.CMSG_PING); break;
+                case (int)1074: result = (paoku.msgId.SMSG_PING); break;
+                case (int)1075: result = (paoku.msgId.CMSG_CHANGE_SETING); break;
+                case (int)1076: result = (paoku.msgId.CMSG_REPORT_GAMERESULT); break;
+                case (int)1077: result = (paoku.msgId.CMSG_REPORT_CHATMSG); break;
+                case (int)1078: result = (paoku.msgId.CMSG_COMPLETE_STAGE); break;
+                case (int)1079: result = (paoku.msgId.SMSG_PURCHASED_ITEMS_NOT); break;
+                case (int)1080: result = (paoku.msgId.CMSG_RACEKINGMATCH_OP); break;
+                case (int)1081: result = (paoku.msgId.SMSG_RACEKINGMATCH_UPDATE); break;
+                case (int)1082: result = (paoku.msgId.SMSG_RACEKINGMATCH_CHAMPION); break;
+                case (int)1083: result = (paoku.msgId.SMSG_RACEKINGMATCH_BILLING); break;
+                case (int)1084: result = (paoku.msgId.CMSG_HIREDSYSTEM_OP); break;
+                case (int)1085: result = (paoku.msgId.SMSG_HIREDSYSTEM_OP); break;
+                case (int)1086: result = (paoku.msgId.CMSG_SKILL_UPGRADE); break;
+                case (int)1087: result = (paoku.msgId.SMSG_SKILL_UPGRADE); break;
                 // Ids below 1000 or above 1087 are rejected here, so message dispatch never sees
                 // an unlisted id.
                 default: reader.ThrowEnumException(typeof(paoku.msgId), raw); break;
@@ -637,12 +635,12 @@ namespace paoku
             // value would.
             switch (raw)
             {
-                case (int)1: result = (paoku.RacekingmatchOp.ADD_BET); break;
-                case (int)2: result = (paoku.RacekingmatchOp.QUIT_RACE_REQ); break;
-                case (int)3: result = (paoku.RacekingmatchOp.RETRY_RACE_RESULT_REQ); break;
-                case (int)4: result = (paoku.RacekingmatchOp.RECONNECT_REQ); break;
-                case (int)5: result = (paoku.RacekingmatchOp.ASK_PLAYER_INFO); break;
-                case (int)100: result = (paoku.RacekingmatchOp.RESPOND); break;
+                case (int)1: result = (paoku.RacekingmatchOp.SIGN_UP); break;
+                case (int)2: result = (paoku.RacekingmatchOp.SELECT_ROLES); break;
+                case (int)3: result = (paoku.RacekingmatchOp.SUPPORT); break;
+                case (int)4: result = (paoku.RacekingmatchOp.UNSELECT); break;
+                case (int)5: result = (paoku.RacekingmatchOp.LISTPREVCHAMPION); break;
+                case (int)100: result = (paoku.RacekingmatchOp.UPDATE); break;
                 default: reader.ThrowEnumException(typeof(paoku.RacekingmatchOp), raw); break;
             }
             return result;
@@ -652,7 +650,6 @@ namespace paoku
         #endregion
     }
 	#endregion
-}
 
 #pragma warning restore 0168, 0169, 0628, 1591, 1573
 // @@protoc_insertion_point(typescope)
