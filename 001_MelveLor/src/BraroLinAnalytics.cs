@@ -1,6 +1,8 @@
 using MelveLor;
 using System;
 using UnityEngine;
+namespace MelveLor
+{
 
 /// <summary>
 /// Static entry point for analytics. Each method logs, then picks the iOS bridge (HookPlugin) or
@@ -461,4 +463,5 @@ public class BraroLinAnalytics
 	    // The caller receives the bridge result as is; there is no format or length check.
 	    return countryCode;
     }
+}
 }

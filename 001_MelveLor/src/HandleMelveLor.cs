@@ -1,5 +1,7 @@
 using UnityEngine;
 using MelveLor;
+namespace MelveLor
+{
 
 
 
@@ -230,4 +232,5 @@ public class HandleMelveLor : MonoBehaviour
         }
     }
 
+}
 }
