@@ -93,9 +93,9 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Stand-in only: the player loop. Each Frame calls Start once on new behaviours, then Update,
-    /// then steps the coroutines, then OnGUI once per input event and once to repaint, each message
-    /// found by name as Unity finds them, private or not.
+    /// Stand-in only: the player loop. Each Frame takes the input the host set, calls Start once on
+    /// new behaviours, then Update, then steps the coroutines, then OnGUI once per input event and
+    /// once to repaint, each message found by name as Unity finds them, private or not.
     /// </summary>
     public static class Engine
     {
@@ -104,6 +104,7 @@ namespace UnityEngine
         public static void Frame(float deltaTime = 1f / 60f)
         {
             Time.deltaTime = deltaTime;
+            Input.NextFrame();
             MonoBehaviour[] all = behaviours.ToArray();
             foreach (MonoBehaviour behaviour in all)
             {
@@ -120,6 +121,23 @@ namespace UnityEngine
             foreach (MonoBehaviour behaviour in all)
             {
                 behaviour.StepCoroutines();
+            }
+            foreach (Event input in Input.TakeEvents())
+            {
+                OnGUI(all, input);
+            }
+            OnGUI(all, new Event { type = EventType.Repaint });
+            GUI.EndRepaint();
+            Event.current = null;
+        }
+
+        static void OnGUI(MonoBehaviour[] all, Event current)
+        {
+            Event.current = current;
+            foreach (MonoBehaviour behaviour in all)
+            {
+                GUI.BeginOnGUI();
+                Send(behaviour, "OnGUI");
             }
         }
 

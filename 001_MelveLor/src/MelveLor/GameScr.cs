@@ -4,17 +4,17 @@ namespace MelveLor
 {
 	public class GameScr : MyScreen
 	{
-		public static MelveLor.GameScr me;
+		public static global::MelveLor.GameScr me;
 		/// <summary>
 		/// Lazily created shared instance; every caller gets the same screen.
 		/// </summary>
-		public static MelveLor.GameScr gI()
+		public static global::MelveLor.GameScr gI()
 		{
-			if (MelveLor.GameScr.me != null)
+			if (global::MelveLor.GameScr.me != null)
 			{
-				return MelveLor.GameScr.me;
+				return global::MelveLor.GameScr.me;
 			}
-			return MelveLor.GameScr.me = new MelveLor.GameScr();
+			return global::MelveLor.GameScr.me = new global::MelveLor.GameScr();
 		}
 	}
 }

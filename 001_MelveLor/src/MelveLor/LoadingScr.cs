@@ -8,16 +8,16 @@ namespace MelveLor
 	/// </summary>
 	public class LoadingScr : MyScreen
 	{
-		public static MelveLor.LoadingScr me;
+		public static global::MelveLor.LoadingScr me;
 		private int wlogo;
 		private int hlogo;
-		public static MelveLor.LoadingScr gI()
+		public static global::MelveLor.LoadingScr gI()
 		{
-			if (MelveLor.LoadingScr.me != null)
+			if (global::MelveLor.LoadingScr.me != null)
 			{
-				return MelveLor.LoadingScr.me;
+				return global::MelveLor.LoadingScr.me;
 			}
-			return MelveLor.LoadingScr.me = new MelveLor.LoadingScr();
+			return global::MelveLor.LoadingScr.me = new global::MelveLor.LoadingScr();
 		}
 		private string sLoading = ".";
 		private float timeDot = -1f;
@@ -27,8 +27,8 @@ namespace MelveLor
 			this.y = 0;
 			// Size is read from the canvas when the instance is first built, so a later canvas
 			// resize does not change it.
-			this.w = MelveLor.CanvasBraroLin.w;
-			this.h = MelveLor.CanvasBraroLin.h;
+			this.w = global::MelveLor.CanvasBraroLin.w;
+			this.h = global::MelveLor.CanvasBraroLin.h;
 			this.wlogo = 200;
 			this.hlogo = 200;
 		}
@@ -38,15 +38,15 @@ namespace MelveLor
 			this.sLoading = ".";
 			base.Show();
 		}
-		public override void Paint(MelveLor.MyGraphics g)
+		public override void Paint(global::MelveLor.MyGraphics g)
 		{
 			base.Paint(g);
-			MelveLor.CanvasBraroLin.ResetTrans(g);
-			g.setColor(MelveLor.ResGame.Black);
+			global::MelveLor.CanvasBraroLin.ResetTrans(g);
+			g.setColor(global::MelveLor.ResGame.Black);
 			// Fills 20 pixels past every edge so no border of the previous frame shows.
 			g.fillRect((float)(this.x - 20), (float)(this.y - 20), (float)(this.w + 40), (float)(this.h + 40));
-			g.drawScaleHigherImg(MelveLor.ResGame.logo, (float)(this.x + this.w / 2 - 100), (float)(this.y + 50), 200f, 200f, 0);
-			g.setColor(MelveLor.ResGame.Brarolin);
+			g.drawScaleHigherImg(global::MelveLor.ResGame.logo, (float)(this.x + this.w / 2 - 100), (float)(this.y + 50), 200f, 200f, 0);
+			g.setColor(global::MelveLor.ResGame.Brarolin);
 			for (int i = 0; i < this.sLoading.Length; i++)
 			{
 				g.fillRect((float)(this.x + this.w / 2 - 75 + i * 35), (float)(this.y + 360), 20f, 20f);

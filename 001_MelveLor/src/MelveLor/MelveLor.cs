@@ -6,7 +6,10 @@ namespace MelveLor
 {
     /// <summary>
     /// The account SDK, one shared instance. Login and Register post a form to the sign-in service
-    /// and raise OnLogin / OnRegister with the service's reply.
+    /// and raise OnLogin / OnRegister with the service's reply. The reply also moves the screens:
+    /// a login that succeeds closes the login screen if it shows, one that fails shows its message
+    /// there; a register reply's message shows on the register screen, if the game made one, which
+    /// leaves the loading screen.
     /// </summary>
     public class MelveLor
     {
@@ -62,6 +65,11 @@ namespace MelveLor
             form.AddFieldIfValid("password", password);
             Post<LoginResult>("login", form, result =>
             {
+                if (CanvasBraroLin.currentScreen is LoginBrarolinScr)
+                {
+                    if (result.Succeeded) LoginBrarolinScr.me.Close();
+                    else LoginBrarolinScr.me.ShowMesseage(result.Message);
+                }
                 if (OnLogin != null) OnLogin(result);
             });
         }
@@ -79,6 +87,7 @@ namespace MelveLor
             form.AddFieldIfValid("country_code", countryCode);
             Post<RegisterResult>("register", form, result =>
             {
+                if (RegisterBrarolinScr.me != null) RegisterBrarolinScr.me.ShowMesseage(result.Message);
                 if (OnRegister != null) OnRegister(result);
             });
         }

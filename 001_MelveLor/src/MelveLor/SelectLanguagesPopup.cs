@@ -26,37 +26,37 @@ namespace MelveLor
 		private int offSetY;
 		private int newCmY;
 		private int scrollDirect;
-		public static new MelveLor.SelectLanguagesPopup me;
+		public static new global::MelveLor.SelectLanguagesPopup me;
 		private static IAction act;
 		private int indexOk;
 		private bool isTrans;
 		public int indexSelect = -1;
 		public int indexNewSelect = -1;
-		public static MelveLor.SelectLanguagesPopup gI()
+		public static global::MelveLor.SelectLanguagesPopup gI()
 		{
-			if (MelveLor.SelectLanguagesPopup.me != null)
+			if (global::MelveLor.SelectLanguagesPopup.me != null)
 			{
-				return MelveLor.SelectLanguagesPopup.me;
+				return global::MelveLor.SelectLanguagesPopup.me;
 			}
-			return MelveLor.SelectLanguagesPopup.me = new MelveLor.SelectLanguagesPopup();
+			return global::MelveLor.SelectLanguagesPopup.me = new global::MelveLor.SelectLanguagesPopup();
 		}
 		public static void StartSelect(IAction action)
 		{
 			// Without a language list there is nothing to show, and the action is not run.
-			if (MelveLor.MyLanguage.sLang == null)
+			if (global::MelveLor.MyLanguage.sLang == null)
 			{
 				return;
 			}
-			MelveLor.SelectLanguagesPopup.act = action;
-			MelveLor.SelectLanguagesPopup.gI().Start();
+			global::MelveLor.SelectLanguagesPopup.act = action;
+			global::MelveLor.SelectLanguagesPopup.gI().Start();
 		}
 		public void Start()
 		{
 			this.w = 140;
 			this.h = 200;
-			this.x = MelveLor.CanvasBraroLin.w - 20 - 140;
+			this.x = global::MelveLor.CanvasBraroLin.w - 20 - 140;
 			this.y = 10;
-			this.setInfo(this.x, this.y, this.w, this.h, MelveLor.MyLanguage.sLang.Length);
+			this.setInfo(this.x, this.y, this.w, this.h, global::MelveLor.MyLanguage.sLang.Length);
 			base.Show();
 		}
 		private void setInfo(int x, int y, int w, int h, int length)
@@ -79,39 +79,39 @@ namespace MelveLor
 		public override void UpdateKey()
 		{
 			base.UpdateKey();
-			if (MelveLor.CanvasBraroLin.isPointerClick)
+			if (global::MelveLor.CanvasBraroLin.isPointerClick)
 			{
-				if (MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
+				if (global::MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
 				{
 					this.isTrans = true;
-					MelveLor.CanvasBraroLin.isPointerClick = false;
-					MelveLor.CanvasBraroLin.pxL = MelveLor.CanvasBraroLin.px;
-					MelveLor.CanvasBraroLin.pyL = MelveLor.CanvasBraroLin.py;
+					global::MelveLor.CanvasBraroLin.isPointerClick = false;
+					global::MelveLor.CanvasBraroLin.pxL = global::MelveLor.CanvasBraroLin.px;
+					global::MelveLor.CanvasBraroLin.pyL = global::MelveLor.CanvasBraroLin.py;
 					this.pb = this.cmY;
 					this.yCamLast = this.cmY;
 					this.isTrans = true;
 					this.vY = 0f;
-					if (MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
+					if (global::MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
 					{
 						// Row under the pointer, counted in list space by adding the target scroll
 						// offset.
-						this.indexNewSelect = (MelveLor.CanvasBraroLin.py - this.yClip + (int)this.cmtoY) / this.hRow;
+						this.indexNewSelect = (global::MelveLor.CanvasBraroLin.py - this.yClip + (int)this.cmtoY) / this.hRow;
 					}
 				}
-				else if (!MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
+				else if (!global::MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
 				{
-					MelveLor.CanvasBraroLin.isPointerClick = false;
+					global::MelveLor.CanvasBraroLin.isPointerClick = false;
 					this.Done();
-					if (MelveLor.SelectLanguagesPopup.act != null)
+					if (global::MelveLor.SelectLanguagesPopup.act != null)
 					{
-						MelveLor.SelectLanguagesPopup.act.perform();
+						global::MelveLor.SelectLanguagesPopup.act.perform();
 					}
 				}
 			}
 			if (this.isTrans)
 			{
-				int num = MelveLor.CanvasBraroLin.pyL - MelveLor.CanvasBraroLin.py;
-				MelveLor.CanvasBraroLin.pyL = MelveLor.CanvasBraroLin.py;
+				int num = global::MelveLor.CanvasBraroLin.pyL - global::MelveLor.CanvasBraroLin.py;
+				global::MelveLor.CanvasBraroLin.pyL = global::MelveLor.CanvasBraroLin.py;
 				this.vY += (float)num;
 				// Velocity keeps five sixths each frame, so a flick reflects the last few frames
 				// of motion.
@@ -129,11 +129,11 @@ namespace MelveLor
 				}
 				// Once the view has moved more than 10 pixels from where the press began, the
 				// touch counts as a scroll, not a tap.
-				if (MelveLor.CanvasBraroLin.isPointerDown && ((this.pb < this.cmY - 10f) || (this.pb > this.cmY + 10f)))
+				if (global::MelveLor.CanvasBraroLin.isPointerDown && ((this.pb < this.cmY - 10f) || (this.pb > this.cmY + 10f)))
 				{
 					this.indexNewSelect = -1;
 				}
-				if (MelveLor.CanvasBraroLin.isPointerRelease)
+				if (global::MelveLor.CanvasBraroLin.isPointerRelease)
 				{
 					this.onOffScroll = true;
 					if (this.pb < this.cmtoY)
@@ -145,17 +145,17 @@ namespace MelveLor
 						this.scrollDirect = -1;
 					}
 					this.isTrans = false;
-					MelveLor.CanvasBraroLin.isPointerRelease = false;
+					global::MelveLor.CanvasBraroLin.isPointerRelease = false;
 					// Only a tap that stayed a tap, on a real row, selects a language and closes
 					// the list.
-					if (this.indexNewSelect >= 0 && this.indexNewSelect < MelveLor.MyLanguage.sLang.Length)
+					if (this.indexNewSelect >= 0 && this.indexNewSelect < global::MelveLor.MyLanguage.sLang.Length)
 					{
 						this.indexSelect = this.indexNewSelect;
 						this.indexNewSelect = -1;
 						this.Done();
-						if (MelveLor.SelectLanguagesPopup.act != null)
+						if (global::MelveLor.SelectLanguagesPopup.act != null)
 						{
-							MelveLor.SelectLanguagesPopup.act.perform();
+							global::MelveLor.SelectLanguagesPopup.act.perform();
 						}
 					}
 				}
@@ -185,7 +185,7 @@ namespace MelveLor
 				{
 					this.offSetY += (int)this.vY / 15;
 					this.vY -= this.vY / 20f;
-					if (MelveLor.SelectLanguagesPopup.abs((int)(this.vY / 10f)) <= 10)
+					if (global::MelveLor.SelectLanguagesPopup.abs((int)(this.vY / 10f)) <= 10)
 					{
 						this.vY = 0f;
 					}
@@ -253,11 +253,11 @@ namespace MelveLor
 			}
 			return result;
 		}
-		public override void Paint(MelveLor.MyGraphics g)
+		public override void Paint(global::MelveLor.MyGraphics g)
 		{
 			base.Paint(g);
-			MelveLor.CanvasBraroLin.ResetTrans(g);
-			g.setColor(MelveLor.ResGame.LineColorGT);
+			global::MelveLor.CanvasBraroLin.ResetTrans(g);
+			g.setColor(global::MelveLor.ResGame.LineColorGT);
 			g.fillRect((float)(this.x + this.w + 10), (float)this.y, 2f, (float)this.h);
 			g.fillRect((float)(this.x + this.w + 7), (float)this.y + (float)(this.h - 8) * this.calScrowBar(), 8f, 8f);
 			g.drawRect((float)this.x, (float)this.y, (float)this.w, (float)this.h);
@@ -265,17 +265,17 @@ namespace MelveLor
 			// Rows are laid out at their full list position and shifted up by the scroll offset,
 			// and the clip hides rows outside the view.
 			g.translate(0f, -this.cmY);
-			for (int i = 0; i < MelveLor.MyLanguage.sLang.Length; i++)
+			for (int i = 0; i < global::MelveLor.MyLanguage.sLang.Length; i++)
 			{
 				if (this.indexNewSelect == i || this.indexSelect == i)
 				{
-					g.setColor(MelveLor.ResGame.LineColorGT);
+					g.setColor(global::MelveLor.ResGame.LineColorGT);
 					g.fillRect((float)this.x, (float)(this.y + i * this.hRow), (float)this.w, (float)this.hRow);
-					MelveLor.CanvasBraroLin.fontBook17.DrawString(g, MelveLor.MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - MelveLor.CanvasBraroLin.fontBook17.getHeight() / 2, 2, MelveLor.ResGame.Black, MelveLor.ResGame.Black, 1);
+					global::MelveLor.CanvasBraroLin.fontBook17.DrawString(g, global::MelveLor.MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - global::MelveLor.CanvasBraroLin.fontBook17.getHeight() / 2, 2, global::MelveLor.ResGame.Black, global::MelveLor.ResGame.Black, 1);
 				}
 				else
 				{
-					MelveLor.CanvasBraroLin.fontBook16.DrawString(g, MelveLor.MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - MelveLor.CanvasBraroLin.fontBook16.getHeight() / 2, 2, MelveLor.ResGame.LineColorGT, MelveLor.ResGame.LineColorGT, 0);
+					global::MelveLor.CanvasBraroLin.fontBook16.DrawString(g, global::MelveLor.MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - global::MelveLor.CanvasBraroLin.fontBook16.getHeight() / 2, 2, global::MelveLor.ResGame.LineColorGT, global::MelveLor.ResGame.LineColorGT, 0);
 				}
 			}
 		}

@@ -1,0 +1,9 @@
+namespace MelveLor
+{
+    /// <summary>
+    /// Marks what can own a text field.
+    /// </summary>
+    public interface IChatable
+    {
+    }
+}

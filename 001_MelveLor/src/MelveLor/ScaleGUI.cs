@@ -1,0 +1,28 @@
+using UnityEngine;
+
+namespace MelveLor
+{
+    /// <summary>
+    /// Turns screen pixels into canvas units. A screen shorter than the 500-unit layouts is scaled
+    /// down so that they fit its height; a taller one is used pixel for pixel.
+    /// </summary>
+    public class ScaleGUI
+    {
+        public static float scaleH = 1f;
+
+        public static void initScaleGUI()
+        {
+            scaleH = Screen.height < 500 ? Screen.height / 500f : 1f;
+        }
+
+        public static float scaleX(float x)
+        {
+            return x / scaleH;
+        }
+
+        public static float scaleY(float y)
+        {
+            return y / scaleH;
+        }
+    }
+}
