@@ -57,9 +57,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 
         }
         paoku.chat_type val32 = obj.type;
-        // World is never written, so a reader can only get it from the field being absent. What
+        // world_chat is never written, so a reader can only get it from the field being absent. What
         // that yields is whatever type the receiving SMSG_GameChat already holds; a fresh one must
-        // start at World for this to round-trip.
+        // start at world_chat for this to round-trip.
         if(val32 != paoku.chat_type.world_chat){
 
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);

@@ -157,12 +157,12 @@ using paoku;
         ProtoWriter.WriteInt32(num, dest);
       }
       chat_type type = x.type;
-      // CHAT_TYPE_GROUP is treated as the default and is not written, so the case for it below
+      // room_chat is treated as the default and is not written, so the case for it below
       // never runs. A decoder that defaults to another value would misread a group message.
       if (type != chat_type.room_chat)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        // Enum members map to explicit wire numbers: GROUP to 1, ROOM to 2, WORLD to 3. The wire
+        // Enum members map to explicit wire numbers: room_chat to 1, private_chat to 2, world_chat to 3. The wire
         // number must not be taken as the enum's own underlying value.
         switch (type)
         {
@@ -591,7 +591,7 @@ using paoku;
       if (((object) x).GetType() != typeof (CMSG_GetTopRanking))
         TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GetTopRanking), ((object) x).GetType());
       TopRankType type = x.type;
-      // TopRankType.GROUP_TYPE is the default and is not written, which leaves the skill case below
+      // TopRankType.GROUP_TYPE is the default and is not written, which leaves the GROUP_TYPE case below
       // unreachable.
       if (type != TopRankType.GROUP_TYPE)
       {

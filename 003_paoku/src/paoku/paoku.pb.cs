@@ -44,7 +44,7 @@ using ProtoBuf.Meta;
         }
 
         /// <summary>
-        /// Language codes map one to one onto 0..3. LANG_LENGTH is sent like any other member, as
+        /// Language codes map one to one onto 0..3. en_us is sent like any other member, as
         /// 3.
         /// </summary>
         private static void Write(paoku.lang_code value, ProtoWriter writer)
@@ -102,7 +102,7 @@ using ProtoBuf.Meta;
         }
 
         /// <summary>
-        /// Mail results use 0 for OP_SUCCESS, so success costs a single varint byte.
+        /// Mail results use 0 for MAIL_OP_SUCCESS, so success costs a single varint byte.
         /// </summary>
         private static void Write(paoku.MailOpResult value, ProtoWriter writer)
         {
@@ -404,7 +404,7 @@ using ProtoBuf.Meta;
         }
 
         /// <summary>
-        /// Race operations use 1..5 and then jump to 100 for RESPOND. Numbers 6..99 and 0 are
+        /// Race operations use 1..5 and then jump to 100 for UPDATE. Numbers 6..99 and 0 are
         /// neither written nor accepted.
         /// </summary>
         private static void Write(paoku.RacekingmatchOp value, ProtoWriter writer)
