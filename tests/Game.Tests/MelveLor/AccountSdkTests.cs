@@ -26,7 +26,7 @@ public class AccountSdkTests
         return result;
     }
 
-    static RegisterResult Register(string name, string password, string email = "") =>
+    internal static RegisterResult Register(string name, string password, string email = "") =>
         Await<RegisterResult>(h => Sdk.Instance.OnRegister += h, h => Sdk.Instance.OnRegister -= h,
             () => Sdk.Instance.Register(name, password, email, "", "", "", Gender.Other, "SG"));
 

@@ -3,7 +3,6 @@ using MelveLor;
 using UnityEngine;
 using Xunit;
 using static StandIn;
-using Sdk = MelveLor.MelveLor;
 
 /// <summary>
 /// The sign-in front end driven through the engine stand-in's frame loop, on a 480x800 screen:
@@ -13,17 +12,6 @@ using Sdk = MelveLor.MelveLor;
 /// </summary>
 public class ScreenTests
 {
-    static string Registered(string password)
-    {
-        string name = NewName();
-        bool done = false;
-        System.Action<IResult> handler = r => done = true;
-        Sdk.Instance.OnRegister += handler;
-        Sdk.Instance.Register(name, password, "", "", "", "", Gender.Other, "");
-        RunUntil(() => done);
-        Sdk.Instance.OnRegister -= handler;
-        return name;
-    }
 
     static void LogIn(string name, string password)
     {
@@ -37,7 +25,8 @@ public class ScreenTests
     [Fact]
     public void LoginWithARegisteredNameClosesTheLoginScreen()
     {
-        string name = Registered("secret1");
+        string name = NewName();
+        Assert.True(AccountSdkTests.Register(name, "secret1").Succeeded);
         Open(HandleMelveLor.CallLogin);
 
         string log = Log(() =>

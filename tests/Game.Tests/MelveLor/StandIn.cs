@@ -44,11 +44,8 @@ static class StandIn
         Engine.Frame();
     }
 
-    public static void Move(int x, int y)
-    {
-        Input.SetMouse(At(x, y), true);
-        Engine.Frame();
-    }
+    /// <summary>The button stays held, so a move is the same input as a press.</summary>
+    public static void Move(int x, int y) => Press(x, y);
 
     public static void Release(int x, int y)
     {
