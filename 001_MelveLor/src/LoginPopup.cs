@@ -103,15 +103,13 @@ public class LoginPopup : Popup
 		base.UpdateKey();
 		if (CanvasBraroLin.isPointerClick)
 		{
-			// This hit box starts at y + 50 while the button is drawn at y + 30, so the tap area
-			// sits 20 pixels lower than the image.
-			if (CanvasBraroLin.IsPoint(x + w / 2 - ResGame.btFace[0].w / 2, y + 50, ResGame.btFace[0].w, ResGame.btFace[0].h))
+			if (CanvasBraroLin.IsPoint(x + w / 2 - ResGame.btFace[0].w / 2, y + 30, ResGame.btFace[0].w, ResGame.btFace[0].h))
 			{
 				CanvasBraroLin.isPointerClick = false;
 				indexFace = 1;
 				isTrans = true;
 			}
-			else if (CanvasBraroLin.IsPoint(x + w / 2 - ResGame.buttonG[0].w / 2, y + 220, ResGame.buttonG[0].w, ResGame.buttonG[0].h))
+			else if (CanvasBraroLin.IsPoint(x + w / 2 - ResGame.buttonG[0].w / 2, y + 240, ResGame.buttonG[0].w, ResGame.buttonG[0].h))
 			{
 				CanvasBraroLin.isPointerClick = false;
 				indexLogin = 1;
@@ -124,11 +122,11 @@ public class LoginPopup : Popup
 		{
 			if (CanvasBraroLin.isPointerDown)
 			{
-				if (!CanvasBraroLin.IsPoint(x + w / 2 - ResGame.btFace[0].w / 2, y + 50, ResGame.btFace[0].w, ResGame.btFace[0].h))
+				if (!CanvasBraroLin.IsPoint(x + w / 2 - ResGame.btFace[0].w / 2, y + 30, ResGame.btFace[0].w, ResGame.btFace[0].h))
 				{
 					indexFace = 0;
 				}
-				if (!CanvasBraroLin.IsPoint(x + w / 2 - ResGame.buttonG[0].w / 2, y + 220, ResGame.buttonG[0].w, ResGame.buttonG[0].h))
+				if (!CanvasBraroLin.IsPoint(x + w / 2 - ResGame.buttonG[0].w / 2, y + 240, ResGame.buttonG[0].w, ResGame.buttonG[0].h))
 				{
 					indexLogin = 0;
 				}

@@ -80,8 +80,8 @@ namespace MelveLor
         public int posX, posY;
         /// <summary>
         /// Only stores the requested rectangle. x, y, w and h change only after InitPosition runs.
-        /// cmYLim is the scroll range needed to fit a 500-pixel-tall layout. For example, h = 400
-        /// gives 100, and any h of 500 or more gives 0.
+        /// cmYLim is the scroll range needed to fit a 620-pixel-tall layout. For example, h = 400
+        /// gives 220, and any h of 620 or more gives 0.
         /// </summary>
         public void SetSize(int x, int y, int w, int h)
         {
@@ -90,7 +90,7 @@ namespace MelveLor
             sizeW = w;
             sizeH = h;
             cmY = cmtoY = 0;
-            cmYLim = 500 - h > 0 ? 500 - h : 0;
+            cmYLim = 620 - h > 0 ? 620 - h : 0;
         }
 
         public TField tfUser, tfPass;
@@ -169,7 +169,7 @@ namespace MelveLor
                     indexLogin = 1;
                     isLogin = true;
                 }
-                else if (CanvasBraroLin.IsPoint(x + w - 20 - 140, 10, 140, 40))
+                else if (CanvasBraroLin.IsPoint(x + w - 20 - 140, 10 - cmY, 140, 40))
                 {
                     CanvasBraroLin.isPointerClick = false;
                     isLanguages = true;
@@ -193,7 +193,7 @@ namespace MelveLor
             {
                 // Moving the pointer off the language box cancels the press, so releasing it does
                 // nothing.
-                if (CanvasBraroLin.isPointerDown && !CanvasBraroLin.IsPoint(x + w - 20 - 140, 10, 140, 40))
+                if (CanvasBraroLin.isPointerDown && !CanvasBraroLin.IsPoint(x + w - 20 - 140, 10 - cmY, 140, 40))
                 {
                     indexLang = 0;
                 }

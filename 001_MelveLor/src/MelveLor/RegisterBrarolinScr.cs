@@ -99,9 +99,9 @@ namespace MelveLor
             sizeW = w;
             sizeH = h;
             cmY = cmtoY = 0;
-            // Uses the same 500-pixel layout height as the login screen to calculate the scroll
-            // limit.
-            cmYLim = 500 - h > 0 ? 500 - h : 0;
+            // Uses the same 620-pixel layout height as the login screen to calculate the scroll
+            // limit; the sign-up button reaches y 618.
+            cmYLim = 620 - h > 0 ? 620 - h : 0;
         }
         public override void Show()
         {
@@ -197,7 +197,7 @@ namespace MelveLor
                     CanvasBraroLin.isPointerClick = false;
                     LoginBrarolinScr.gI().Show();
                 }
-                else if (CanvasBraroLin.IsPoint(x + w - 20 - 140, 10, 140, 40))
+                else if (CanvasBraroLin.IsPoint(x + w - 20 - 140, 10 - cmY, 140, 40))
                 {
                     CanvasBraroLin.isPointerClick = false;
                     isLanguages = true;
@@ -219,7 +219,7 @@ namespace MelveLor
             }
             if (isLanguages)
             {
-                if (CanvasBraroLin.isPointerDown && !CanvasBraroLin.IsPoint(x + w - 20 - 140, 10, 140, 40))
+                if (CanvasBraroLin.isPointerDown && !CanvasBraroLin.IsPoint(x + w - 20 - 140, 10 - cmY, 140, 40))
                 {
                     indexLang = 0;
                 }

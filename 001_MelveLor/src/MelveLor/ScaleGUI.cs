@@ -3,8 +3,9 @@ using UnityEngine;
 namespace MelveLor
 {
     /// <summary>
-    /// Turns screen pixels into canvas units. A screen shorter than the 500-unit layouts is scaled
-    /// down so that they fit its height; a taller one is used pixel for pixel.
+    /// Turns screen pixels into canvas units. A screen shorter than 500 pixels is scaled down to
+    /// 500 units, and the screens scroll the rest of their layouts; a taller one is used pixel for
+    /// pixel.
     /// </summary>
     public class ScaleGUI
     {

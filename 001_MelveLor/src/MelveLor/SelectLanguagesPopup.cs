@@ -241,8 +241,7 @@ namespace MelveLor
 		private float calScrowBar()
 		{
 			float result = 0f;
-			// With cmYLim at zero this divides by zero, and the clamps below do not catch NaN.
-			result = this.cmY / this.cmYLim;
+			result = this.cmYLim != 0f ? this.cmY / this.cmYLim : 0f;
 			if (result > 1f)
 			{
 				result = 1f;

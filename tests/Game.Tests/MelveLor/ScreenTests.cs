@@ -212,21 +212,48 @@ public class ScreenTests
         Open(HandleMelveLor.CallLogin);
         var screen = LoginBrarolinScr.me;
         screen.SetSize(0, 0, 480, 400);
-        Assert.Equal(100, screen.cmYLim);
+        Assert.Equal(220, screen.cmYLim);
 
         Press(240, 150);
         for (int y = 130; y >= -450; y -= 20) Move(240, y);
         Assert.Equal(screen.cmYLim + screen.h / 4, screen.cmtoY);
         Release(240, -450);
         Frames(60);
-        Assert.Equal(100, screen.cmY);
+        Assert.Equal(220, screen.cmY);
 
-        Press(240, 150);
-        for (int y = 170; y <= 750; y += 20) Move(240, y);
+        Press(20, 150);
+        for (int y = 170; y <= 750; y += 20) Move(20, y);
         Assert.Equal(-screen.h / 4, screen.cmtoY);
-        Release(240, 750);
+        Release(20, 750);
         Frames(60);
         Assert.Equal(0, screen.cmY);
+
+        // The language box scrolls with the content, and is hit where it is drawn.
+        Press(240, 150);
+        Move(240, 120);
+        Release(240, 120);
+        Frames(60);
+        Click(375, 5);
+        Assert.IsType<SelectLanguagesPopup>(Popup.me);
+        Click(390, 30);
+        Assert.Null(Popup.me);
+    }
+
+    [Fact]
+    public void OnAShortScreenTheRegisterScreenScrollsToItsSignUpButton()
+    {
+        Open(HandleMelveLor.CallRegister);
+        var screen = RegisterBrarolinScr.me;
+        screen.SetSize(0, 0, 480, 550);
+        screen.tfUser.setText("ab");
+
+        Press(240, 260);
+        for (int y = 240; y >= 100; y -= 20) Move(240, y);
+        Release(240, 100);
+        Frames(60);
+        Click(240, 540);
+
+        Assert.Contains("User name: 3 to 20 letters, digits or _", Texts());
     }
 
     [Fact]
