@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using UnityEngine;
 namespace MelveLor
 {
@@ -8,16 +7,16 @@ namespace MelveLor
 	/// </summary>
 	public class LoadingScr : MyScreen
 	{
-		public static global::MelveLor.LoadingScr me;
+		public static LoadingScr me;
 		private int wlogo;
 		private int hlogo;
-		public static global::MelveLor.LoadingScr gI()
+		public static LoadingScr gI()
 		{
-			if (global::MelveLor.LoadingScr.me != null)
+			if (LoadingScr.me != null)
 			{
-				return global::MelveLor.LoadingScr.me;
+				return LoadingScr.me;
 			}
-			return global::MelveLor.LoadingScr.me = new global::MelveLor.LoadingScr();
+			return LoadingScr.me = new LoadingScr();
 		}
 		private string sLoading = ".";
 		private float timeDot = -1f;
@@ -27,8 +26,8 @@ namespace MelveLor
 			this.y = 0;
 			// Size is read from the canvas when the instance is first built, so a later canvas
 			// resize does not change it.
-			this.w = global::MelveLor.CanvasBraroLin.w;
-			this.h = global::MelveLor.CanvasBraroLin.h;
+			this.w = CanvasBraroLin.w;
+			this.h = CanvasBraroLin.h;
 			this.wlogo = 200;
 			this.hlogo = 200;
 		}
@@ -38,18 +37,18 @@ namespace MelveLor
 			this.sLoading = ".";
 			base.Show();
 		}
-		public override void Paint(global::MelveLor.MyGraphics g)
+		public override void Paint(MyGraphics g)
 		{
 			base.Paint(g);
-			global::MelveLor.CanvasBraroLin.ResetTrans(g);
-			g.setColor(global::MelveLor.ResGame.Black);
+			CanvasBraroLin.ResetTrans(g);
+			g.setColor(ResGame.Black);
 			// Fills 20 pixels past every edge so no border of the previous frame shows.
-			g.fillRect((float)(this.x - 20), (float)(this.y - 20), (float)(this.w + 40), (float)(this.h + 40));
-			g.drawScaleHigherImg(global::MelveLor.ResGame.logo, (float)(this.x + this.w / 2 - 100), (float)(this.y + 50), 200f, 200f, 0);
-			g.setColor(global::MelveLor.ResGame.Brarolin);
+			g.fillRect(this.x - 20, this.y - 20, this.w + 40, this.h + 40);
+			g.drawScaleHigherImg(ResGame.logo, this.x + this.w / 2 - 100, this.y + 50, 200f, 200f, 0);
+			g.setColor(ResGame.Brarolin);
 			for (int i = 0; i < this.sLoading.Length; i++)
 			{
-				g.fillRect((float)(this.x + this.w / 2 - 75 + i * 35), (float)(this.y + 360), 20f, 20f);
+				g.fillRect(this.x + this.w / 2 - 75 + i * 35, this.y + 360, 20f, 20f);
 			}
 		}
 		public override void Update()

@@ -103,17 +103,17 @@ namespace MelveLor
 				Vector3 mousePosition = Input.mousePosition;
 				// Unity's mouse y runs from the bottom, so Screen.height minus y turns it into a
 				// top-down coordinate before scaling.
-				CanvasBraroLin.PointerDragged((int)ScaleGUI.scaleX(mousePosition.x), (int)ScaleGUI.scaleY((float)Screen.height - mousePosition.y));
+				CanvasBraroLin.PointerDragged((int)ScaleGUI.scaleX(mousePosition.x), (int)ScaleGUI.scaleY(Screen.height - mousePosition.y));
 			}
 			if (Input.GetMouseButtonDown(0))
 			{
-				Vector3 mousePosition2 = Input.mousePosition;
-				CanvasBraroLin.PointerPressed((int)ScaleGUI.scaleX(mousePosition2.x), (int)ScaleGUI.scaleY((float)Screen.height - mousePosition2.y));
+				Vector3 mousePosition = Input.mousePosition;
+				CanvasBraroLin.PointerPressed((int)ScaleGUI.scaleX(mousePosition.x), (int)ScaleGUI.scaleY(Screen.height - mousePosition.y));
 			}
 			if (Input.GetMouseButtonUp(0))
 			{
-				Vector3 mousePosition3 = Input.mousePosition;
-				CanvasBraroLin.PointerReleased((int)ScaleGUI.scaleX(mousePosition3.x), (int)ScaleGUI.scaleY((float)Screen.height - mousePosition3.y));
+				Vector3 mousePosition = Input.mousePosition;
+				CanvasBraroLin.PointerReleased((int)ScaleGUI.scaleX(mousePosition.x), (int)ScaleGUI.scaleY(Screen.height - mousePosition.y));
 			}
 		}
 	}

@@ -26,37 +26,37 @@ namespace MelveLor
 		private int offSetY;
 		private int newCmY;
 		private int scrollDirect;
-		public static new global::MelveLor.SelectLanguagesPopup me;
+		public static new SelectLanguagesPopup me;
 		private static IAction act;
 		private int indexOk;
 		private bool isTrans;
 		public int indexSelect = -1;
 		public int indexNewSelect = -1;
-		public static global::MelveLor.SelectLanguagesPopup gI()
+		public static SelectLanguagesPopup gI()
 		{
-			if (global::MelveLor.SelectLanguagesPopup.me != null)
+			if (SelectLanguagesPopup.me != null)
 			{
-				return global::MelveLor.SelectLanguagesPopup.me;
+				return SelectLanguagesPopup.me;
 			}
-			return global::MelveLor.SelectLanguagesPopup.me = new global::MelveLor.SelectLanguagesPopup();
+			return SelectLanguagesPopup.me = new SelectLanguagesPopup();
 		}
 		public static void StartSelect(IAction action)
 		{
 			// Without a language list there is nothing to show, and the action is not run.
-			if (global::MelveLor.MyLanguage.sLang == null)
+			if (MyLanguage.sLang == null)
 			{
 				return;
 			}
-			global::MelveLor.SelectLanguagesPopup.act = action;
-			global::MelveLor.SelectLanguagesPopup.gI().Start();
+			SelectLanguagesPopup.act = action;
+			SelectLanguagesPopup.gI().Start();
 		}
 		public void Start()
 		{
 			this.w = 140;
 			this.h = 200;
-			this.x = global::MelveLor.CanvasBraroLin.w - 20 - 140;
+			this.x = CanvasBraroLin.w - 20 - this.w;
 			this.y = 10;
-			this.setInfo(this.x, this.y, this.w, this.h, global::MelveLor.MyLanguage.sLang.Length);
+			this.setInfo(this.x, this.y, this.w, this.h, MyLanguage.sLang.Length);
 			base.Show();
 		}
 		private void setInfo(int x, int y, int w, int h, int length)
@@ -69,7 +69,7 @@ namespace MelveLor
 			this.hRow = 40;
 			// Maximum scroll offset: 10 languages give 400 - 200 = 200. With 5 or fewer it is zero
 			// or negative, and the snap then pins the list to 0.
-			this.cmYLim = (float)(length * 40 - this.hClip);
+			this.cmYLim = length * this.hRow - this.hClip;
 		}
 		public override void Update()
 		{
@@ -79,61 +79,61 @@ namespace MelveLor
 		public override void UpdateKey()
 		{
 			base.UpdateKey();
-			if (global::MelveLor.CanvasBraroLin.isPointerClick)
+			if (CanvasBraroLin.isPointerClick)
 			{
-				if (global::MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
+				if (CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
 				{
 					this.isTrans = true;
-					global::MelveLor.CanvasBraroLin.isPointerClick = false;
-					global::MelveLor.CanvasBraroLin.pxL = global::MelveLor.CanvasBraroLin.px;
-					global::MelveLor.CanvasBraroLin.pyL = global::MelveLor.CanvasBraroLin.py;
+					CanvasBraroLin.isPointerClick = false;
+					CanvasBraroLin.pxL = CanvasBraroLin.px;
+					CanvasBraroLin.pyL = CanvasBraroLin.py;
 					this.pb = this.cmY;
 					this.yCamLast = this.cmY;
 					this.isTrans = true;
 					this.vY = 0f;
-					if (global::MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
+					if (CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
 					{
 						// Row under the pointer, counted in list space by adding the target scroll
 						// offset.
-						this.indexNewSelect = (global::MelveLor.CanvasBraroLin.py - this.yClip + (int)this.cmtoY) / this.hRow;
+						this.indexNewSelect = (CanvasBraroLin.py - this.yClip + (int)this.cmtoY) / this.hRow;
 					}
 				}
-				else if (!global::MelveLor.CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
+				else if (!CanvasBraroLin.IsPoint(this.xClip, this.yClip, this.wClip, this.hClip))
 				{
-					global::MelveLor.CanvasBraroLin.isPointerClick = false;
+					CanvasBraroLin.isPointerClick = false;
 					this.Done();
-					if (global::MelveLor.SelectLanguagesPopup.act != null)
+					if (SelectLanguagesPopup.act != null)
 					{
-						global::MelveLor.SelectLanguagesPopup.act.perform();
+						SelectLanguagesPopup.act.perform();
 					}
 				}
 			}
 			if (this.isTrans)
 			{
-				int num = global::MelveLor.CanvasBraroLin.pyL - global::MelveLor.CanvasBraroLin.py;
-				global::MelveLor.CanvasBraroLin.pyL = global::MelveLor.CanvasBraroLin.py;
-				this.vY += (float)num;
+				int num = CanvasBraroLin.pyL - CanvasBraroLin.py;
+				CanvasBraroLin.pyL = CanvasBraroLin.py;
+				this.vY += num;
 				// Velocity keeps five sixths each frame, so a flick reflects the last few frames
 				// of motion.
 				this.vY -= this.vY / 6f;
-				this.cmtoY += (float)num;
+				this.cmtoY += num;
 				// Dragging may overshoot by a quarter of the view (50 pixels) past either end; the
 				// release snap pulls it back.
-				if (this.cmtoY < (float)(-this.hClip / 4))
+				if (this.cmtoY < -this.hClip / 4)
 				{
-					this.cmtoY = (float)(-this.hClip / 4);
+					this.cmtoY = -this.hClip / 4;
 				}
-				if (this.cmtoY > this.cmYLim + (float)(this.hClip / 4))
+				if (this.cmtoY > this.cmYLim + this.hClip / 4)
 				{
-					this.cmtoY = this.cmYLim + (float)(this.hClip / 4);
+					this.cmtoY = this.cmYLim + this.hClip / 4;
 				}
 				// Once the view has moved more than 10 pixels from where the press began, the
 				// touch counts as a scroll, not a tap.
-				if (global::MelveLor.CanvasBraroLin.isPointerDown && ((this.pb < this.cmY - 10f) || (this.pb > this.cmY + 10f)))
+				if (CanvasBraroLin.isPointerDown && ((this.pb < this.cmY - 10f) || (this.pb > this.cmY + 10f)))
 				{
 					this.indexNewSelect = -1;
 				}
-				if (global::MelveLor.CanvasBraroLin.isPointerRelease)
+				if (CanvasBraroLin.isPointerRelease)
 				{
 					this.onOffScroll = true;
 					if (this.pb < this.cmtoY)
@@ -145,17 +145,17 @@ namespace MelveLor
 						this.scrollDirect = -1;
 					}
 					this.isTrans = false;
-					global::MelveLor.CanvasBraroLin.isPointerRelease = false;
+					CanvasBraroLin.isPointerRelease = false;
 					// Only a tap that stayed a tap, on a real row, selects a language and closes
 					// the list.
-					if (this.indexNewSelect >= 0 && this.indexNewSelect < global::MelveLor.MyLanguage.sLang.Length)
+					if (this.indexNewSelect >= 0 && this.indexNewSelect < MyLanguage.sLang.Length)
 					{
 						this.indexSelect = this.indexNewSelect;
 						this.indexNewSelect = -1;
 						this.Done();
-						if (global::MelveLor.SelectLanguagesPopup.act != null)
+						if (SelectLanguagesPopup.act != null)
 						{
-							global::MelveLor.SelectLanguagesPopup.act.perform();
+							SelectLanguagesPopup.act.perform();
 						}
 					}
 				}
@@ -185,7 +185,7 @@ namespace MelveLor
 				{
 					this.offSetY += (int)this.vY / 15;
 					this.vY -= this.vY / 20f;
-					if (global::MelveLor.SelectLanguagesPopup.abs((int)(this.vY / 10f)) <= 10)
+					if (SelectLanguagesPopup.abs((int)(this.vY / 10f)) <= 10)
 					{
 						this.vY = 0f;
 					}
@@ -218,7 +218,7 @@ namespace MelveLor
 				this.scrollDirect = 0;
 				// The upper clamp comes first, so when cmYLim is negative the lower clamp still
 				// leaves 0.
-				if ((float)this.newCmY > this.cmYLim)
+				if (this.newCmY > this.cmYLim)
 				{
 					this.newCmY = (int)this.cmYLim;
 				}
@@ -226,16 +226,16 @@ namespace MelveLor
 				{
 					this.newCmY = 0;
 				}
-				this.cmtoY = (float)this.newCmY;
+				this.cmtoY = this.newCmY;
 			}
 			if (this.cmY != this.cmtoY)
 			{
 				// Eases toward the target in 1/16-pixel fixed point: each frame moves about a
 				// quarter of the gap, keeping the leftover in the low 4 bits of cmdY.
-				this.cmvY = (float)((int)(this.cmtoY - this.cmY)) * 4f;
+				this.cmvY = (int)(this.cmtoY - this.cmY) * 4f;
 				this.cmdY += this.cmvY;
-				this.cmY += (float)((int)this.cmdY >> 4);
-				this.cmdY = (float)((int)this.cmdY & 15);
+				this.cmY += (int)this.cmdY >> 4;
+				this.cmdY = (int)this.cmdY & 15;
 			}
 		}
 		private float calScrowBar()
@@ -252,29 +252,29 @@ namespace MelveLor
 			}
 			return result;
 		}
-		public override void Paint(global::MelveLor.MyGraphics g)
+		public override void Paint(MyGraphics g)
 		{
 			base.Paint(g);
-			global::MelveLor.CanvasBraroLin.ResetTrans(g);
-			g.setColor(global::MelveLor.ResGame.LineColorGT);
-			g.fillRect((float)(this.x + this.w + 10), (float)this.y, 2f, (float)this.h);
-			g.fillRect((float)(this.x + this.w + 7), (float)this.y + (float)(this.h - 8) * this.calScrowBar(), 8f, 8f);
-			g.drawRect((float)this.x, (float)this.y, (float)this.w, (float)this.h);
+			CanvasBraroLin.ResetTrans(g);
+			g.setColor(ResGame.LineColorGT);
+			g.fillRect(this.x + this.w + 10, this.y, 2f, this.h);
+			g.fillRect(this.x + this.w + 7, this.y + (this.h - 8) * this.calScrowBar(), 8f, 8f);
+			g.drawRect(this.x, this.y, this.w, this.h);
 			g.setClip(this.xClip, this.yClip, this.wClip, this.hClip);
 			// Rows are laid out at their full list position and shifted up by the scroll offset,
 			// and the clip hides rows outside the view.
 			g.translate(0f, -this.cmY);
-			for (int i = 0; i < global::MelveLor.MyLanguage.sLang.Length; i++)
+			for (int i = 0; i < MyLanguage.sLang.Length; i++)
 			{
 				if (this.indexNewSelect == i || this.indexSelect == i)
 				{
-					g.setColor(global::MelveLor.ResGame.LineColorGT);
-					g.fillRect((float)this.x, (float)(this.y + i * this.hRow), (float)this.w, (float)this.hRow);
-					global::MelveLor.CanvasBraroLin.fontBook17.DrawString(g, global::MelveLor.MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - global::MelveLor.CanvasBraroLin.fontBook17.getHeight() / 2, 2, global::MelveLor.ResGame.Black, global::MelveLor.ResGame.Black, 1);
+					g.setColor(ResGame.LineColorGT);
+					g.fillRect(this.x, this.y + i * this.hRow, this.w, this.hRow);
+					CanvasBraroLin.fontBook17.DrawString(g, MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - CanvasBraroLin.fontBook17.getHeight() / 2, 2, ResGame.Black, ResGame.Black, 1);
 				}
 				else
 				{
-					global::MelveLor.CanvasBraroLin.fontBook16.DrawString(g, global::MelveLor.MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - global::MelveLor.CanvasBraroLin.fontBook16.getHeight() / 2, 2, global::MelveLor.ResGame.LineColorGT, global::MelveLor.ResGame.LineColorGT, 0);
+					CanvasBraroLin.fontBook16.DrawString(g, MyLanguage.sLang[i].code.ToUpper(), this.x + this.w / 2, this.y + 16 + i * this.hRow - CanvasBraroLin.fontBook16.getHeight() / 2, 2, ResGame.LineColorGT, ResGame.LineColorGT, 0);
 				}
 			}
 		}
