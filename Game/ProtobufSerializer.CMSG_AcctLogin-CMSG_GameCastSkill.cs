@@ -8,7 +8,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A derived instance would have fields this writer cannot
         // emit, so it is rejected instead of being silently truncated.
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_AcctLogin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_AcctLogin), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_AcctLogin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_AcctLogin), obj.GetType());
         {
             var val = obj.acctName;
             // Both null and "" are skipped, so after a round trip the two cannot be told apart.
@@ -167,7 +167,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_ActivitiesOp obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_ActivitiesOp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_ActivitiesOp), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_ActivitiesOp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_ActivitiesOp), obj.GetType());
         {
             var val = obj.cmd;
             if (val != default(int))
@@ -218,7 +218,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_ArenaOp obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_ArenaOp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_ArenaOp), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_ArenaOp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_ArenaOp), obj.GetType());
         {
             var val = obj.op;
             if (val != default(int))
@@ -294,7 +294,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_BingoReq obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_BingoReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_BingoReq), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_BingoReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_BingoReq), obj.GetType());
         {
             var val = obj.type;
             if (val != default(int))
@@ -325,7 +325,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_ChangeSeting obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_ChangeSeting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_ChangeSeting), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_ChangeSeting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_ChangeSeting), obj.GetType());
         {
             var val = obj.type;
             if (val != default(int))
@@ -370,7 +370,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_CharacterBuyItem obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_CharacterBuyItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_CharacterBuyItem), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_CharacterBuyItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_CharacterBuyItem), obj.GetType());
         {
             var val = obj.buyId;
             if (val != default(int))
@@ -426,7 +426,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_CharacterUseItem obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_CharacterUseItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_CharacterUseItem), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_CharacterUseItem)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_CharacterUseItem), obj.GetType());
         {
             var val = obj.itemId;
             if (val != default(int))
@@ -469,7 +469,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_CompleteStage obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_CompleteStage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_CompleteStage), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_CompleteStage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_CompleteStage), obj.GetType());
         {
             var val = obj.stage;
             if (val != default(int))
@@ -500,7 +500,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_DailyLogin obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_DailyLogin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_DailyLogin), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_DailyLogin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_DailyLogin), obj.GetType());
         // CMSG_DailyLogin has no declared fields. A fresh instance serializes to zero bytes, and
         // only preserved extension data can make it longer.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -525,7 +525,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_FriendOperation obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_FriendOperation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_FriendOperation), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_FriendOperation)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_FriendOperation), obj.GetType());
         {
             var val = obj.cmd;
             if (val != default(int))
@@ -568,7 +568,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::paoku.CMSG_GameCastSkill obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)(obj?.GetType()) != typeof(global::paoku.CMSG_GameCastSkill)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_GameCastSkill), obj.GetType());
+        if (obj?.GetType() != typeof(global::paoku.CMSG_GameCastSkill)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.CMSG_GameCastSkill), obj.GetType());
         {
             var val = obj.skillId;
             if (val != default(int))

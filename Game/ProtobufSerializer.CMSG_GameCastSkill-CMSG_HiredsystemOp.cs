@@ -21,12 +21,12 @@ using paoku;
             // NoteObject registers the new instance with the reader as soon as it exists, before
             // any of its fields are filled.
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
             x.skillId = source.ReadInt32();
             continue;
           case 2:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
             // A list already present on x is reused, so repeated occurrences of field 2 append to
             // it rather than replace it.
             System.Collections.Generic.List<int> targets1 = x.targets;
@@ -63,35 +63,35 @@ using paoku;
             continue;
           case 3:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
             x.uid = source.ReadUInt32();
             continue;
           case 4:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
             x.flag = source.ReadInt32();
             continue;
           case 5:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
             x.randomseed = source.ReadInt32();
             continue;
           case 6:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
             x.sendtime = source.ReadInt32();
             continue;
           // Unknown field numbers are kept as extension data, so a re-encode of this object passes
           // them on unchanged.
           default:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
             source.AppendExtensionData((IExtensible)x);
             continue;
         }
       // An empty payload still yields a new instance rather than null.
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameCastSkill()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameCastSkill(), source);
       return x;
     }
 
@@ -99,8 +99,8 @@ using paoku;
     {
       // Only the exact type is accepted; a subclass would have fields this writer does not know,
       // so it is rejected.
-      if (((object) x).GetType() != typeof (CMSG_GameChangeMap))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameChangeMap), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GameChangeMap))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameChangeMap), x.GetType());
       int num1 = x.mapId;
       // Zero is the default and is left off the wire; the reader then leaves mapId at its default,
       // so 0 survives the round trip.
@@ -124,25 +124,25 @@ using paoku;
         if (num != 1)
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameChangeMap()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameChangeMap(), source);
           source.AppendExtensionData((IExtensible) x);
         }
         else
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameChangeMap()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameChangeMap(), source);
           x.mapId = source.ReadInt32();
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameChangeMap()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameChangeMap(), source);
       return x;
     }
 
     private static void Write(CMSG_GameChat x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GameChat))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameChat), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GameChat))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameChat), x.GetType());
       string chatMsg = x.chatMsg;
       // Both null and the empty string are omitted, so a reader cannot tell them apart.
       if (chatMsg != null && !(chatMsg == ""))
@@ -178,7 +178,7 @@ using paoku;
           default:
             // Any value outside the three mapped members throws instead of writing an undefined
             // number.
-            ProtoWriter.ThrowEnumException(dest, (object) type);
+            ProtoWriter.ThrowEnumException(dest, type);
             break;
         }
       }
@@ -203,7 +203,7 @@ using paoku;
         {
           case 1:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameChat()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameChat(), source);
             string str = source.ReadString();
             // A null string from the reader leaves chatMsg unchanged.
             if (str != null)
@@ -214,12 +214,12 @@ using paoku;
             continue;
           case 2:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameChat()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameChat(), source);
             x.chatId = source.ReadInt32();
             continue;
           case 3:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameChat()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameChat(), source);
             // Wire numbers 1, 2 and 3 are mapped back to the enum; anything else throws, so new
             // chat types need an entry both here and in Write.
             int value = source.ReadInt32();
@@ -242,25 +242,25 @@ using paoku;
             continue;
           case 4:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameChat()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameChat(), source);
             x.pmid = source.ReadInt32();
             continue;
           default:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameChat()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameChat(), source);
             source.AppendExtensionData((IExtensible) x);
             continue;
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameChat()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameChat(), source);
       return x;
     }
 
     private static void Write(CMSG_GameInviteCharacter x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GameInviteCharacter))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameInviteCharacter), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GameInviteCharacter))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameInviteCharacter), x.GetType());
       int num1 = x.inviteId;
       if (num1 != 0)
       {
@@ -278,25 +278,25 @@ using paoku;
         if (num != 1)
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameInviteCharacter()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameInviteCharacter(), source);
           source.AppendExtensionData((IExtensible) x);
         }
         else
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameInviteCharacter()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameInviteCharacter(), source);
           x.inviteId = source.ReadInt32();
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameInviteCharacter()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameInviteCharacter(), source);
       return x;
     }
 
     private static void Write(CMSG_GameKickEntity x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GameKickEntity))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameKickEntity), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GameKickEntity))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameKickEntity), x.GetType());
       int num1 = x.kickId;
       if (num1 != 0)
       {
@@ -314,25 +314,25 @@ using paoku;
         if (num != 1)
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameKickEntity()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameKickEntity(), source);
           source.AppendExtensionData((IExtensible) x);
         }
         else
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameKickEntity()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameKickEntity(), source);
           x.kickId = source.ReadInt32();
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameKickEntity()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameKickEntity(), source);
       return x;
     }
 
     private static void Write(CMSG_GameSelectMap x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GameSelectMap))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameSelectMap), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GameSelectMap))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameSelectMap), x.GetType());
       int num1 = x.mapId;
       if (num1 != 0)
       {
@@ -351,25 +351,25 @@ using paoku;
         if (num != 1)
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameSelectMap()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameSelectMap(), source);
           source.AppendExtensionData((IExtensible) x);
         }
         else
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameSelectMap()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameSelectMap(), source);
           x.mapId = source.ReadInt32();
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameSelectMap()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameSelectMap(), source);
       return x;
     }
 
     private static void Write(CMSG_GameStatisticsInfo x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GameStatisticsInfo))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameStatisticsInfo), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GameStatisticsInfo))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameStatisticsInfo), x.GetType());
       // Each spellKill is written as its own length-delimited field 1 entry, not as a packed list,
       // so the order of the list is kept.
       System.Collections.Generic.List<paoku.CMSG_GameStatisticsInfo.spellKill> spellkills = x.spellkills;
@@ -381,7 +381,7 @@ using paoku;
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
           // StartSubItem reserves the length prefix, and EndSubItem fills it once the nested
           // message size is known.
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(instance, dest);
           ProtobufSerializer.Write(instance, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -436,7 +436,7 @@ using paoku;
         {
           case 1:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             // As with targets, a newly created list is not stored on x, so entries go into
             // x.spellkills only when it is already non-null.
             System.Collections.Generic.List<paoku.CMSG_GameStatisticsInfo.spellKill> spellkills = x.spellkills;
@@ -455,50 +455,50 @@ using paoku;
             continue;
           case 2:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             x.killed = source.ReadUInt32();
             continue;
           case 3:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             x.suicide = source.ReadUInt32();
             continue;
           case 4:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             x.useprops = source.ReadUInt32();
             continue;
           case 5:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             x.twojumps = source.ReadUInt32();
             continue;
           case 6:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             x.runtime = source.ReadUInt32();
             continue;
           case 7:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             x.perfectbits = source.ReadUInt32();
             continue;
           default:
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
             source.AppendExtensionData((IExtensible) x);
             continue;
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo(), source);
       return x;
     }
 
     private static void Write(CMSG_GameStatisticsInfo.spellKill x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GameStatisticsInfo.spellKill))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameStatisticsInfo.spellKill), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GameStatisticsInfo.spellKill))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GameStatisticsInfo.spellKill), x.GetType());
       uint spellId = x.spellId;
       if (spellId != 0U)
       {
@@ -528,32 +528,32 @@ using paoku;
           if (num != 2)
           {
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo.spellKill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo.spellKill(), source);
             source.AppendExtensionData((IExtensible) x);
           }
           else
           {
             if (x == null)
-              ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo.spellKill()), source);
+              ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo.spellKill(), source);
             x.kills = source.ReadUInt32();
           }
         }
         else
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo.spellKill()), source);
+            ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo.spellKill(), source);
           x.spellId = source.ReadUInt32();
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GameStatisticsInfo.spellKill()), source);
+        ProtoReader.NoteObject(x = new CMSG_GameStatisticsInfo.spellKill(), source);
       return x;
     }
 
     private static void Write(CMSG_GetReward x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GetReward))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GetReward), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GetReward))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GetReward), x.GetType());
       int num1 = x.getid;
       if (num1 != 0)
       {
@@ -571,25 +571,25 @@ using paoku;
         if (num != 1)
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GetReward()), source);
+            ProtoReader.NoteObject(x = new CMSG_GetReward(), source);
           source.AppendExtensionData((IExtensible) x);
         }
         else
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GetReward()), source);
+            ProtoReader.NoteObject(x = new CMSG_GetReward(), source);
           x.getid = source.ReadInt32();
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GetReward()), source);
+        ProtoReader.NoteObject(x = new CMSG_GetReward(), source);
       return x;
     }
 
     private static void Write(CMSG_GetTopRanking x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_GetTopRanking))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GetTopRanking), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_GetTopRanking))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_GetTopRanking), x.GetType());
       TopRankType type = x.type;
       // TopRankType.GROUP_TYPE is the default and is not written, which leaves the GROUP_TYPE case below
       // unreachable.
@@ -613,7 +613,7 @@ using paoku;
             ProtoWriter.WriteInt32(7, dest);
             break;
           default:
-            ProtoWriter.ThrowEnumException(dest, (object) type);
+            ProtoWriter.ThrowEnumException(dest, type);
             break;
         }
       }
@@ -631,13 +631,13 @@ using paoku;
         if (num != 1)
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GetTopRanking()), source);
+            ProtoReader.NoteObject(x = new CMSG_GetTopRanking(), source);
           source.AppendExtensionData((IExtensible) x);
         }
         else
         {
           if (x == null)
-            ProtoReader.NoteObject((object) (x = new CMSG_GetTopRanking()), source);
+            ProtoReader.NoteObject(x = new CMSG_GetTopRanking(), source);
           // Wire numbers are mapped back through the same table that Write uses, so the two
           // switches must change together.
           int value = source.ReadInt32();
@@ -663,14 +663,14 @@ using paoku;
         }
       }
       if (x == null)
-        ProtoReader.NoteObject((object) (x = new CMSG_GetTopRanking()), source);
+        ProtoReader.NoteObject(x = new CMSG_GetTopRanking(), source);
       return x;
     }
 
     private static void Write(CMSG_HiredsystemOp x, ProtoWriter dest)
     {
-      if (((object) x).GetType() != typeof (CMSG_HiredsystemOp))
-        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_HiredsystemOp), ((object) x).GetType());
+      if (x.GetType() != typeof (CMSG_HiredsystemOp))
+        TypeModel.ThrowUnexpectedSubtype(typeof (CMSG_HiredsystemOp), x.GetType());
       // cmd, roleId and ownerId are written as fields 1 to 3 and are each skipped when they are 0.
       int cmd = x.cmd;
       if (cmd != 0)

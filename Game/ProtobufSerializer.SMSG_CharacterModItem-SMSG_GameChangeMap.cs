@@ -221,7 +221,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			// invite is written length-delimited. StartSubItem opens the nested block and
 			// EndSubItem completes its length prefix, so Write(obj1) must run between the two.
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			SubItemToken token1 = ProtoWriter.StartSubItem((object)obj1, writer);
+			SubItemToken token1 = ProtoWriter.StartSubItem(obj1, writer);
 			Write(obj1, writer);
 			ProtoWriter.EndSubItem(token1, writer);
 		}
@@ -243,7 +243,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			List<paoku.SMSG_FriendOperation.uflag> tmp2 = list2;
 			foreach (paoku.SMSG_FriendOperation.uflag item2 in tmp2) {
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem((object)item2, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);
 				Write(item2, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
@@ -253,7 +253,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			List<paoku.SMSG_FriendOperation.chatmsg> tmp3 = list3;
 			foreach (paoku.SMSG_FriendOperation.chatmsg item3 in tmp3) {
 				ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem((object)item3, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(item3, writer);
 				Write(item3, writer);
 				ProtoWriter.EndSubItem(token3, writer);
 			}

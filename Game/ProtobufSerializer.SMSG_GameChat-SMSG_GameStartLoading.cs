@@ -10,7 +10,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass could carry members this writer does not
         // know, so it throws instead of writing a partial message.
-        if (((object)obj).GetType() != typeof(paoku.SMSG_GameChat)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameChat), ((object)obj).GetType());
+        if (obj.GetType() != typeof(paoku.SMSG_GameChat)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameChat), obj.GetType());
         string val28 = obj.nickname;
         // Null and empty string are both left off the wire. The reader assigns only when a string
         // arrives, so either one reads back as whatever nickname the receiving object already
@@ -209,7 +209,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         // Both ids are omitted when zero, so an invite with both at zero is an empty message apart
         // from any extension data.
-        if (((object)obj).GetType() != typeof(paoku.SMSG_GameInviteCharacter)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameInviteCharacter), ((object)obj).GetType());
+        if (obj.GetType() != typeof(paoku.SMSG_GameInviteCharacter)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameInviteCharacter), obj.GetType());
         int val37 = obj.gameId;
         if(val37  != default(int)){
 
@@ -278,7 +278,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void Write(paoku.SMSG_GameResultNotice obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(paoku.SMSG_GameResultNotice)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameResultNotice), ((object)obj).GetType());
+        if (obj.GetType() != typeof(paoku.SMSG_GameResultNotice)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameResultNotice), obj.GetType());
         {
             var let36 = obj.entities;
             // A null list writes nothing, the same as an empty one, so a reader cannot tell the
@@ -355,7 +355,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void Write(paoku.SMSG_GameResultNotice.resultEntity obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(paoku.SMSG_GameResultNotice.resultEntity)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameResultNotice.resultEntity), ((object)obj).GetType());
+        if (obj.GetType() != typeof(paoku.SMSG_GameResultNotice.resultEntity)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameResultNotice.resultEntity), obj.GetType());
         // Every int here is written as a plain varint. Zero is omitted, values below 128 take one
         // byte, and any negative value takes ten bytes.
         int val48 = obj.uid;
@@ -640,7 +640,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void Write(paoku.SMSG_GameSelectMap obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(paoku.SMSG_GameSelectMap)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameSelectMap), ((object)obj).GetType());
+        if (obj.GetType() != typeof(paoku.SMSG_GameSelectMap)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameSelectMap), obj.GetType());
         {
             var let74 = obj.votes;
             if(let74 == null) {}
@@ -706,7 +706,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void Write(paoku.SMSG_GameSelectMap.mapVote obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(paoku.SMSG_GameSelectMap.mapVote)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameSelectMap.mapVote), ((object)obj).GetType());
+        if (obj.GetType() != typeof(paoku.SMSG_GameSelectMap.mapVote)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameSelectMap.mapVote), obj.GetType());
         // A vote for map 0 arrives without field 1, and a tally of 0 without field 2. Both read
         // back as the receiving object's existing values.
         int val67 = obj.mapId;
@@ -777,7 +777,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 
     private static void Write(paoku.SMSG_GameStartLoading obj, ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(paoku.SMSG_GameStartLoading)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameStartLoading), ((object)obj).GetType());
+        if (obj.GetType() != typeof(paoku.SMSG_GameStartLoading)) ThrowUnexpectedSubtype(typeof(paoku.SMSG_GameStartLoading), obj.GetType());
         // Fields are written in field-number order, but the reader's switch accepts them in any
         // order.
         int val69 = obj.mapId;

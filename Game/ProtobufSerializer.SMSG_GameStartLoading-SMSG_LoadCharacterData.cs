@@ -11,7 +11,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Exact type match is required. A subclass is rejected rather than written with its extra
         // members silently dropped, since only the fields declared here are written.
-        if((object)((object)obj).GetType() != (object)typeof(global::paoku.SMSG_GameStartLoading.mapPath)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GameStartLoading.mapPath),((object)obj).GetType());
+        if(obj.GetType() != typeof(global::paoku.SMSG_GameStartLoading.mapPath)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GameStartLoading.mapPath),obj.GetType());
     
         { // pathId=1
             int 
@@ -93,7 +93,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::paoku.SMSG_GetTopRanking obj, ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof(global::paoku.SMSG_GetTopRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GetTopRanking),((object)obj).GetType());
+        if(obj.GetType() != typeof(global::paoku.SMSG_GetTopRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GetTopRanking),obj.GetType());
     
         { // type=1
             int 
@@ -249,7 +249,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::paoku.SMSG_GetTopRanking.TopRanking obj, ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof(global::paoku.SMSG_GetTopRanking.TopRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GetTopRanking.TopRanking),((object)obj).GetType());
+        if(obj.GetType() != typeof(global::paoku.SMSG_GetTopRanking.TopRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GetTopRanking.TopRanking),obj.GetType());
     
         { // rank=1
             int 
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 value = obj.nickname;
             // Null and empty nicknames are both skipped, so a reader keeps the nickname the object
             // already has.
-            if ((object)value != null && global::System.String.Empty != value)
+            if (value != null && global::System.String.Empty != value)
             {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 ProtoWriter.WriteString(value, dest);
@@ -329,7 +329,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                 value = obj.role;
             // A null role writes nothing. A non-null role always produces the field 8 header and a
             // length prefix, even if its own body turns out empty.
-            if ((object)value != null)
+            if (value != null)
             {
                 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value,dest);
@@ -452,7 +452,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
                     value = Read(value, source);
                     ProtoReader.EndSubItem(token, source);
-                    if((object)value!=null) obj.role = value;
+                    if(value != null) obj.role = value;
                 }
                 
                 break;
@@ -502,7 +502,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::paoku.SMSG_HiredsystemOp obj, ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof(global::paoku.SMSG_HiredsystemOp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_HiredsystemOp),((object)obj).GetType());
+        if(obj.GetType() != typeof(global::paoku.SMSG_HiredsystemOp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_HiredsystemOp),obj.GetType());
     
         { // cmd=1
             int 
@@ -593,14 +593,14 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::paoku.SMSG_LoadCharacterData obj, ProtoWriter dest)
     {
-        if((object)((object)obj).GetType() != (object)typeof(global::paoku.SMSG_LoadCharacterData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_LoadCharacterData),((object)obj).GetType());
+        if(obj.GetType() != typeof(global::paoku.SMSG_LoadCharacterData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_LoadCharacterData),obj.GetType());
     
         { // character=1
             global::paoku.characterData 
                 value = obj.character;
             // Nothing here requires field 1. Without a character, the message still carries every
             // other field.
-            if ((object)value != null)
+            if (value != null)
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value,dest);
@@ -694,7 +694,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         { // dailylogin=6
             global::paoku.characterDailyLogin 
                 value = obj.dailylogin;
-            if ((object)value != null)
+            if (value != null)
             {
                 // A non-null dailylogin is always framed as field 6, even if its body writes
                 // nothing.
@@ -728,7 +728,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         { // scores=8
             global::paoku.characterScores 
                 value = obj.scores;
-            if ((object)value != null)
+            if (value != null)
             {
                 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value,dest);
@@ -740,7 +740,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         { // arena=9
             global::paoku.characterArena 
                 value = obj.arena;
-            if ((object)value != null)
+            if (value != null)
             {
                 ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value,dest);
@@ -752,7 +752,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         { // monthcard=10
             global::paoku.characterMonthcard 
                 value = obj.monthcard;
-            if ((object)value != null)
+            if (value != null)
             {
                 ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value,dest);

@@ -4,8 +4,8 @@
         private static void Write(paoku.reportStatus obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted. A subclass would carry fields this writer does not
             // know about and would lose them without any error, so it throws instead.
-            if(((object)obj).GetType() != typeof(paoku.reportStatus)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.reportStatus), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.reportStatus)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.reportStatus), obj.GetType());
             }
             // The position is written as a length-delimited sub-message. StartSubItem and
             // EndSubItem must stay paired around the nested Write so that the length prefix covers
@@ -76,7 +76,7 @@
                         // The object is created lazily on the first field and registered with
                         // NoteObject right away, before any nested read, so that reference
                         // tracking sees it in the order it was created.
-                        if(((object)value) == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         paoku.vector3 tmp0 = value.position;
                         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing position is passed in, so a repeated or split field 1
@@ -89,32 +89,32 @@
                         break;
                     }
                     case 2: {
-                        if(((object)value) == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.curEnergyNum = reader.ReadInt32();
                         break;
                     }
                     case 3: {
-                        if(((object)value) == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.walkSpeed = reader.ReadSingle();
                         break;
                     }
                     case 4: {
-                        if(((object)value) == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.height = reader.ReadSingle();
                         break;
                     }
                     case 5: {
-                        if(((object)value) == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.jumpStatus = reader.ReadInt32();
                         break;
                     }
                     case 6: {
-                        if(((object)value) == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.arriveTerminal = reader.ReadBoolean();
                         break;
                     }
                     case 7: {
-                        if(((object)value) == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.reportStatus(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.flag = reader.ReadInt32();
                         break;
                     }
@@ -183,8 +183,8 @@
         /// tell 0 from "not sent" and keeps whatever the target object already held.
         /// </summary>
         private static void Write(paoku.SMSG_AcctLogin obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_AcctLogin)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_AcctLogin), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_AcctLogin)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_AcctLogin), obj.GetType());
             }
             int tmp7 = obj.uid;
             if(tmp7 != 0) {
@@ -203,12 +203,12 @@
             while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1: {
-                        if(((object)value) == null) { value = new paoku.SMSG_AcctLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_AcctLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.uid = reader.ReadInt32();
                         break;
                     }
                     case 2: {
-                        if(((object)value) == null) { value = new paoku.SMSG_AcctLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_AcctLogin(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.timestamp = reader.ReadInt32();
                         break;
                     }
@@ -224,8 +224,8 @@
             return value;
         }
         private static void Write(paoku.SMSG_ActivitiesOp obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_ActivitiesOp)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_ActivitiesOp), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_ActivitiesOp)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_ActivitiesOp), obj.GetType());
             }
             int tmp9 = obj.cmd;
             if(tmp9 != 0) {
@@ -246,12 +246,12 @@
             while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1: {
-                        if(((object)value) == null) { value = new paoku.SMSG_ActivitiesOp(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_ActivitiesOp(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.cmd = reader.ReadInt32();
                         break;
                     }
                     case 2: {
-                        if(((object)value) == null) { value = new paoku.SMSG_ActivitiesOp(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_ActivitiesOp(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         // The null check means a read never overwrites an existing string with
                         // null.
                         string tmp1 = reader.ReadString();
@@ -274,8 +274,8 @@
         /// skip-if-default rule as the other messages, so 0 and "" are never sent.
         /// </summary>
         private static void Write(paoku.SMSG_BingoReward obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_BingoReward)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_BingoReward), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_BingoReward)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_BingoReward), obj.GetType());
             }
             int tmp11 = obj.id;
             if(tmp11 != 0) {
@@ -304,23 +304,23 @@
             while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1: {
-                        if(((object)value) == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.id = reader.ReadInt32();
                         break;
                     }
                     case 2: {
-                        if(((object)value) == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.prizepool = reader.ReadInt32();
                         break;
                     }
                     case 3: {
-                        if(((object)value) == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         string tmp1 = reader.ReadString();
                         if(tmp1 != null) value.nickname = tmp1;
                         break;
                     }
                     case 4: {
-                        if(((object)value) == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_BingoReward(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.prevprizepool = reader.ReadInt32();
                         break;
                     }
@@ -340,8 +340,8 @@
         /// null entity emits nothing, and the reader then leaves its own entity unchanged.
         /// </summary>
         private static void Write(paoku.SMSG_CharacterEnterGame obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_CharacterEnterGame)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterEnterGame), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_CharacterEnterGame)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterEnterGame), obj.GetType());
             }
             paoku.gameEntity tmp15 = obj.entity;
             if((tmp15 != null)) {
@@ -357,7 +357,7 @@
             while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterEnterGame(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterEnterGame(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         paoku.gameEntity tmp0 = value.entity;
                         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The current entity is passed in, so repeated field 1 records merge into
@@ -383,8 +383,8 @@
         /// Writes a character leaving the game. A uid or reason of 0 is not sent.
         /// </summary>
         private static void Write(paoku.SMSG_CharacterLeaveGame obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_CharacterLeaveGame)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterLeaveGame), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_CharacterLeaveGame)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterLeaveGame), obj.GetType());
             }
             int tmp16 = obj.uid;
             if(tmp16 != 0) {
@@ -403,12 +403,12 @@
             while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterLeaveGame(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterLeaveGame(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.uid = reader.ReadInt32();
                         break;
                     }
                     case 2: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterLeaveGame(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterLeaveGame(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.reason = reader.ReadInt32();
                         break;
                     }
@@ -429,8 +429,8 @@
         /// and a null list produce the same bytes.
         /// </summary>
         private static void Write(paoku.SMSG_CharacterLists obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_CharacterLists)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterLists), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_CharacterLists)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterLists), obj.GetType());
             }
             int tmp18 = obj.gameId;
             if(tmp18 != 0) {
@@ -462,19 +462,19 @@
             while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterLists(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterLists(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.gameId = reader.ReadInt32();
                         break;
                     }
                     case 2: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterLists(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterLists(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.ownerId = reader.ReadInt32();
                         break;
                     }
                     // Repeated field: each field-3 record is read as a new gameEntity starting
                     // from default, not merged with an earlier one.
                     case 3: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterLists(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterLists(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         System.Collections.Generic.List<paoku.gameEntity> tmp22 = value.entities;
                         if(tmp22 == null) tmp22 = new System.Collections.Generic.List<paoku.gameEntity>();
                         // Remembers the field number so the loop can keep consuming consecutive
@@ -506,8 +506,8 @@
         /// skipped when 0.
         /// </summary>
         private static void Write(paoku.SMSG_CharacterModItem obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_CharacterModItem)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterModItem), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_CharacterModItem)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterModItem), obj.GetType());
             }
             System.Collections.Generic.List<paoku.SMSG_CharacterModItem.modItem> tmp25 = obj.moditems;
             if(tmp25 != null) {
@@ -541,7 +541,7 @@
             while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterModItem(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterModItem(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         System.Collections.Generic.List<paoku.SMSG_CharacterModItem.modItem> tmp29 = value.moditems;
                         if(tmp29 == null) tmp29 = new System.Collections.Generic.List<paoku.SMSG_CharacterModItem.modItem>();
                         // Same repeated-field pattern as the character list: consecutive field-1
@@ -557,7 +557,7 @@
                         break;
                     }
                     case 2: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterModItem(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterModItem(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         paoku.SMSG_CharacterModItem.modRole tmp32 = value.modroles;
                         global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing modroles is passed in and merged into; a null result keeps
@@ -569,7 +569,7 @@
                         break;
                     }
                     case 3: {
-                        if(((object)value) == null) { value = new paoku.SMSG_CharacterModItem(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                        if(value == null) { value = new paoku.SMSG_CharacterModItem(); global::ProtoBuf.ProtoReader.NoteObject(value, reader); }
                         value.modtype = reader.ReadInt32();
                         break;
                     }
@@ -589,8 +589,8 @@
         /// as no field at all.
         /// </summary>
         private static void Write(paoku.SMSG_CharacterModItem.modItem obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj).GetType() != typeof(paoku.SMSG_CharacterModItem.modItem)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterModItem.modItem), ((object)obj).GetType());
+            if(obj.GetType() != typeof(paoku.SMSG_CharacterModItem.modItem)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(paoku.SMSG_CharacterModItem.modItem), obj.GetType());
             }
             int tmp35 = obj.itemId;
             if(tmp35 != 0) {
