@@ -318,23 +318,22 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     if(obj == null) { paoku.SMSG_GameResultNotice let38; ProtoReader.NoteObject(let38 = new paoku.SMSG_GameResultNotice(), source); obj = let38; }
 
-                    List<paoku.SMSG_GameResultNotice.resultEntity> letval45 = obj.entities;
-                    if (letval45 == null) {letval45 = new List<paoku.SMSG_GameResultNotice.resultEntity>(); }
+                    List<paoku.SMSG_GameResultNotice.resultEntity> entities = obj.entities;
+                    if (entities == null) {entities = new List<paoku.SMSG_GameResultNotice.resultEntity>(); }
                     int num = source.FieldNumber;
                     // The first pass handles the header already read. The loop then keeps
                     // consuming while the next header has the same field number, so a run of
                     // consecutive elements is read without going back through the switch.
                     // TryReadFieldHeader leaves any other header unread for the outer loop.
                     do{
-                        List<paoku.SMSG_GameResultNotice.resultEntity> aletval =letval45;
                         // StartSubItem limits the reader to this entity's length, so the nested
                         // Read stops at the entity's end rather than at the end of the whole
                         // message.
                         SubItemToken val47 = ProtoReader.StartSubItem(source);
                         // Null is passed so each element is read into a new entity.
-                        paoku.SMSG_GameResultNotice.resultEntity bxvval = Read((paoku.SMSG_GameResultNotice.resultEntity)null,source);
+                        paoku.SMSG_GameResultNotice.resultEntity entity = Read((paoku.SMSG_GameResultNotice.resultEntity)null,source);
                         ProtoReader.EndSubItem(val47, source);
-                        aletval.Add(bxvval);
+                        entities.Add(entity);
                     
                     } while (source.TryReadFieldHeader(num));
                     break;
@@ -677,15 +676,14 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     if(obj == null) { paoku.SMSG_GameSelectMap let76; ProtoReader.NoteObject(let76 = new paoku.SMSG_GameSelectMap(), source); obj = let76; }
 
-                    List<paoku.SMSG_GameSelectMap.mapVote> letval61 = obj.votes;
-                    if (letval61 == null) {letval61 = new List<paoku.SMSG_GameSelectMap.mapVote>(); }
+                    List<paoku.SMSG_GameSelectMap.mapVote> votes = obj.votes;
+                    if (votes == null) {votes = new List<paoku.SMSG_GameSelectMap.mapVote>(); }
                     int num = source.FieldNumber;
                     do{
-                        List<paoku.SMSG_GameSelectMap.mapVote> aletval =letval61;
                         SubItemToken val66 = ProtoReader.StartSubItem(source);
-                        paoku.SMSG_GameSelectMap.mapVote bxvval = Read((paoku.SMSG_GameSelectMap.mapVote)null,source);
+                        paoku.SMSG_GameSelectMap.mapVote vote = Read((paoku.SMSG_GameSelectMap.mapVote)null,source);
                         ProtoReader.EndSubItem(val66, source);
-                        aletval.Add(bxvval);
+                        votes.Add(vote);
                     
                     } while (source.TryReadFieldHeader(num));
                     break;
@@ -879,15 +877,14 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     if(obj == null) { paoku.SMSG_GameStartLoading let102; ProtoReader.NoteObject(let102 = new paoku.SMSG_GameStartLoading(), source); obj = let102; }
 
-                    List<paoku.SMSG_GameStartLoading.mapPath> letval76 = obj.mapPaths;
-                    if (letval76 == null) {letval76 = new List<paoku.SMSG_GameStartLoading.mapPath>(); }
+                    List<paoku.SMSG_GameStartLoading.mapPath> mapPaths = obj.mapPaths;
+                    if (mapPaths == null) {mapPaths = new List<paoku.SMSG_GameStartLoading.mapPath>(); }
                     int num = source.FieldNumber;
                     do{
-                        List<paoku.SMSG_GameStartLoading.mapPath> aletval =letval76;
                         SubItemToken val78 = ProtoReader.StartSubItem(source);
-                        paoku.SMSG_GameStartLoading.mapPath bxvval = Read((paoku.SMSG_GameStartLoading.mapPath)null,source);
+                        paoku.SMSG_GameStartLoading.mapPath mapPath = Read((paoku.SMSG_GameStartLoading.mapPath)null,source);
                         ProtoReader.EndSubItem(val78, source);
-                        aletval.Add(bxvval);
+                        mapPaths.Add(mapPath);
                     
                     } while (source.TryReadFieldHeader(num));
                     break;
@@ -896,8 +893,8 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     if(obj == null) { paoku.SMSG_GameStartLoading let103; ProtoReader.NoteObject(let103 = new paoku.SMSG_GameStartLoading(), source); obj = let103; }
 
-                    List<int> letval77 = obj.robots;
-                    if (letval77 == null) {letval77 = new List<int>(); }
+                    List<int> robots = obj.robots;
+                    if (robots == null) {robots = new List<int>(); }
                     // Both encodings of a repeated int are accepted: unpacked, with one tag per
                     // value, and packed, with one length-delimited block. For robots [5, 7],
                     // unpacked is 0x18 0x05 0x18 0x07 and packed is 0x1A 0x02 0x05 0x07. The
@@ -906,7 +903,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                     {
                         int num = source.FieldNumber;
                         do{
-                            letval77.Add(source.ReadInt32());
+                            robots.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(num));
                     }
                     else
@@ -916,7 +913,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         // empty block adds nothing.
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
-                            letval77.Add(source.ReadInt32());
+                            robots.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subTok3, source);
                     }
@@ -927,15 +924,15 @@ public sealed partial class ProtobufSerializer : TypeModel
                 {
                     if(obj == null) { paoku.SMSG_GameStartLoading let105; ProtoReader.NoteObject(let105 = new paoku.SMSG_GameStartLoading(), source); obj = let105; }
 
-                    List<int> letval78 = obj.turnstartids;
-                    if (letval78 == null) {letval78 = new List<int>(); }
+                    List<int> turnstartids = obj.turnstartids;
+                    if (turnstartids == null) {turnstartids = new List<int>(); }
                     // This is the same dual handling as robots. Elements are appended in stream
                     // order, so the order the writer sent is the order read back.
                     if (source.WireType != WireType.String)
                     {
                         int num = source.FieldNumber;
                         do{
-                            letval78.Add(source.ReadInt32());
+                            turnstartids.Add(source.ReadInt32());
                         } while (source.TryReadFieldHeader(num));
                     }
                     else
@@ -943,7 +940,7 @@ public sealed partial class ProtobufSerializer : TypeModel
                         SubItemToken subTok3 = ProtoReader.StartSubItem(source);
                         while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
-                            letval78.Add(source.ReadInt32());
+                            turnstartids.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subTok3, source);
                     }

@@ -10,309 +10,309 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// 4 days. These field numbers are the wire contract with the reader below and with stored
 	/// data. Renumbering one makes old payloads land in the wrong member or in extension data.
 	/// </summary>
-	private static void Write(global::paoku.characterMonthcard a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.characterMonthcard obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is handled. A subclass could carry members this method never writes,
 		// so it throws rather than dropping them.
-		if (a.GetType() != typeof(global::paoku.characterMonthcard))
+		if (obj.GetType() != typeof(global::paoku.characterMonthcard))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterMonthcard), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterMonthcard), obj.GetType());
 		}
-		uint _cardid = a.cardid;
+		uint _cardid = obj.cardid;
 		// Zero is not written at all, so it costs no bytes. On reading, it comes back as whatever
 		// the new or passed-in object already holds. Example: cardid 300 is written as header 0x08
 		// then 0xAC 0x02, three bytes in all.
 		if (_cardid != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_cardid, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_cardid, writer);
 		}
-		uint _buytime = a.buytime;
+		uint _buytime = obj.buytime;
 		if (_buytime != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_buytime, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_buytime, writer);
 		}
-		uint _lasttime = a.lasttime;
+		uint _lasttime = obj.lasttime;
 		if (_lasttime != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_lasttime, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_lasttime, writer);
 		}
-		uint _days = a.days;
+		uint _days = obj.days;
 		if (_days != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_days, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_days, writer);
 		}
 		// Unknown fields kept by Read are written again after the known ones, so data from a newer
 		// schema survives a read-modify-write cycle.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
-	/// When a is non-null, the stream is merged into it, and members absent from the stream keep
-	/// their prior values. When a is null, the object is created at the first field, and NoteObject
+	/// When obj is non-null, the stream is merged into it, and members absent from the stream keep
+	/// their prior values. When obj is null, the object is created at the first field, and NoteObject
 	/// registers it with the reader before any member is set.
 	/// </summary>
-	private static global::paoku.characterMonthcard Read(global::paoku.characterMonthcard a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.characterMonthcard Read(global::paoku.characterMonthcard obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
 		// A header of 0 or less marks the end of this message and ends the loop.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterMonthcard characterMonthcard = new global::paoku.characterMonthcard();
-					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard, b);
-					a = characterMonthcard;
+					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard, reader);
+					obj = characterMonthcard;
 				}
 				// If the same field number appears twice, the later value wins.
-				a.cardid = b.ReadUInt32();
+				obj.cardid = reader.ReadUInt32();
 				continue;
 			case 2:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterMonthcard characterMonthcard2 = new global::paoku.characterMonthcard();
-					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard2, b);
-					a = characterMonthcard2;
+					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard2, reader);
+					obj = characterMonthcard2;
 				}
-				a.buytime = b.ReadUInt32();
+				obj.buytime = reader.ReadUInt32();
 				continue;
 			case 3:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterMonthcard characterMonthcard3 = new global::paoku.characterMonthcard();
-					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard3, b);
-					a = characterMonthcard3;
+					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard3, reader);
+					obj = characterMonthcard3;
 				}
-				a.lasttime = b.ReadUInt32();
+				obj.lasttime = reader.ReadUInt32();
 				continue;
 			case 4:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterMonthcard characterMonthcard4 = new global::paoku.characterMonthcard();
-					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard4, b);
-					a = characterMonthcard4;
+					global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard4, reader);
+					obj = characterMonthcard4;
 				}
-				a.days = b.ReadUInt32();
+				obj.days = reader.ReadUInt32();
 				continue;
 			}
 			// Any field number not handled above is kept as extension data instead of being
 			// skipped, which lets Write emit it again.
-			if (a == null)
+			if (obj == null)
 			{
 				global::paoku.characterMonthcard characterMonthcard5 = new global::paoku.characterMonthcard();
-				global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard5, b);
-				a = characterMonthcard5;
+				global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard5, reader);
+				obj = characterMonthcard5;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
 		// Empty input still yields a new object, so this method never returns null.
-		if (a == null)
+		if (obj == null)
 		{
 			global::paoku.characterMonthcard characterMonthcard6 = new global::paoku.characterMonthcard();
-			global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard6, b);
-			a = characterMonthcard6;
+			global::ProtoBuf.ProtoReader.NoteObject(characterMonthcard6, reader);
+			obj = characterMonthcard6;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes a characterPurchased as 1 shopId, 2 buynums, 3 lasttime, each omitted when zero.
 	/// </summary>
-	private static void Write(global::paoku.characterPurchased a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.characterPurchased obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(global::paoku.characterPurchased))
+		if (obj.GetType() != typeof(global::paoku.characterPurchased))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterPurchased), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterPurchased), obj.GetType());
 		}
-		uint _shopId = a.shopId;
+		uint _shopId = obj.shopId;
 		if (_shopId != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_shopId, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_shopId, writer);
 		}
-		uint _buynums = a.buynums;
+		uint _buynums = obj.buynums;
 		if (_buynums != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_buynums, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_buynums, writer);
 		}
-		uint _lasttime = a.lasttime;
+		uint _lasttime = obj.lasttime;
 		if (_lasttime != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_lasttime, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_lasttime, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Follows the same merge, lazy-creation and extension rules as the characterMonthcard reader.
 	/// </summary>
-	private static global::paoku.characterPurchased Read(global::paoku.characterPurchased a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.characterPurchased Read(global::paoku.characterPurchased obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterPurchased characterPurchased = new global::paoku.characterPurchased();
-					global::ProtoBuf.ProtoReader.NoteObject(characterPurchased, b);
-					a = characterPurchased;
+					global::ProtoBuf.ProtoReader.NoteObject(characterPurchased, reader);
+					obj = characterPurchased;
 				}
-				a.shopId = b.ReadUInt32();
+				obj.shopId = reader.ReadUInt32();
 				continue;
 			case 2:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterPurchased characterPurchased2 = new global::paoku.characterPurchased();
-					global::ProtoBuf.ProtoReader.NoteObject(characterPurchased2, b);
-					a = characterPurchased2;
+					global::ProtoBuf.ProtoReader.NoteObject(characterPurchased2, reader);
+					obj = characterPurchased2;
 				}
-				a.buynums = b.ReadUInt32();
+				obj.buynums = reader.ReadUInt32();
 				continue;
 			case 3:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterPurchased characterPurchased3 = new global::paoku.characterPurchased();
-					global::ProtoBuf.ProtoReader.NoteObject(characterPurchased3, b);
-					a = characterPurchased3;
+					global::ProtoBuf.ProtoReader.NoteObject(characterPurchased3, reader);
+					obj = characterPurchased3;
 				}
-				a.lasttime = b.ReadUInt32();
+				obj.lasttime = reader.ReadUInt32();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				global::paoku.characterPurchased characterPurchased4 = new global::paoku.characterPurchased();
-				global::ProtoBuf.ProtoReader.NoteObject(characterPurchased4, b);
-				a = characterPurchased4;
+				global::ProtoBuf.ProtoReader.NoteObject(characterPurchased4, reader);
+				obj = characterPurchased4;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			global::paoku.characterPurchased characterPurchased5 = new global::paoku.characterPurchased();
-			global::ProtoBuf.ProtoReader.NoteObject(characterPurchased5, b);
-			a = characterPurchased5;
+			global::ProtoBuf.ProtoReader.NoteObject(characterPurchased5, reader);
+			obj = characterPurchased5;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes a characterRole. Signed fields go through WriteInt32, so a negative value such as -1
 	/// is sign-extended and takes ten bytes plus the header.
 	/// </summary>
-	private static void Write(global::paoku.characterRole a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.characterRole obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(global::paoku.characterRole))
+		if (obj.GetType() != typeof(global::paoku.characterRole))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterRole), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterRole), obj.GetType());
 		}
-		int _roleId = a.roleId;
+		int _roleId = obj.roleId;
 		if (_roleId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_roleId, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_roleId, writer);
 		}
-		int _dressId = a.dressId;
+		int _dressId = obj.dressId;
 		if (_dressId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_dressId, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_dressId, writer);
 		}
 		// abilityattr is written unpacked, with one header and one varint per element in list
 		// order. Example: [5, 7] gives 0x18 0x05 0x18 0x07. A null list and an empty list both
 		// write nothing, so they cannot be told apart after a round trip.
-		List<int> _abilityattr = a.abilityattr;
+		List<int> _abilityattr = obj.abilityattr;
 		if (_abilityattr != null)
 		{
 			foreach (int current in _abilityattr)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-				global::ProtoBuf.ProtoWriter.WriteInt32(current, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 			}
 		}
-		int _ownerId = a.ownerId;
+		int _ownerId = obj.ownerId;
 		if (_ownerId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_ownerId, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_ownerId, writer);
 		}
-		int _hires = a.hires;
+		int _hires = obj.hires;
 		if (_hires != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_hires, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_hires, writer);
 		}
-		int _hirestatus = a.hirestatus;
+		int _hirestatus = obj.hirestatus;
 		if (_hirestatus != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_hirestatus, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_hirestatus, writer);
 		}
-		int _incomes = a.incomes;
+		int _incomes = obj.incomes;
 		if (_incomes != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_incomes, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_incomes, writer);
 		}
-		string _ownername = a.ownername;
+		string _ownername = obj.ownername;
 		// Null and the empty string are treated alike and omitted.
 		if (_ownername != null && !(_ownername == ""))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString(_ownername, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+			global::ProtoBuf.ProtoWriter.WriteString(_ownername, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Field 3 is repeated. Every other field is a single value where the last occurrence wins.
 	/// </summary>
-	private static global::paoku.characterRole Read(global::paoku.characterRole a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.characterRole Read(global::paoku.characterRole obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole, b);
-					a = characterRole;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole, reader);
+					obj = characterRole;
 				}
-				a.roleId = b.ReadInt32();
+				obj.roleId = reader.ReadInt32();
 				continue;
 			case 2:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole2 = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole2, b);
-					a = characterRole2;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole2, reader);
+					obj = characterRole2;
 				}
-				a.dressId = b.ReadInt32();
+				obj.dressId = reader.ReadInt32();
 				continue;
 			case 3:
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole3 = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole3, b);
-					a = characterRole3;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole3, reader);
+					obj = characterRole3;
 				}
 				// When the instance already holds a list, decoded values are appended to it rather
 				// than replacing its contents.
-				List<int> abilityattr = a.abilityattr;
+				List<int> abilityattr = obj.abilityattr;
 				if (abilityattr == null)
 				{
 					abilityattr = new List<int>();
@@ -320,100 +320,100 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 				// Field 3 may arrive packed (one length-delimited block, wire type String) or as
 				// separate varint entries, and both are accepted. Packed [5, 7] would be 0x1A 0x02
 				// 0x05 0x07.
-				if (b.WireType == global::ProtoBuf.WireType.String)
+				if (reader.WireType == global::ProtoBuf.WireType.String)
 				{
-					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Reads varints until the packed block's length is used up. EndSubItem must
 					// follow so the reader returns to the enclosing message's bounds.
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
-						abilityattr.Add(b.ReadInt32());
+						abilityattr.Add(reader.ReadInt32());
 					}
-					global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				}
 				else
 				{
 					// The first element's header is already consumed. TryReadFieldHeader takes
 					// further headers only while they carry this same number, so consecutive
 					// entries are read in one pass and any other field ends the run.
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						abilityattr.Add(b.ReadInt32());
+						abilityattr.Add(reader.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				continue;
 			}
 			case 4:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole4 = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole4, b);
-					a = characterRole4;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole4, reader);
+					obj = characterRole4;
 				}
-				a.ownerId = b.ReadInt32();
+				obj.ownerId = reader.ReadInt32();
 				continue;
 			case 5:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole5 = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole5, b);
-					a = characterRole5;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole5, reader);
+					obj = characterRole5;
 				}
-				a.hires = b.ReadInt32();
+				obj.hires = reader.ReadInt32();
 				continue;
 			case 6:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole6 = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole6, b);
-					a = characterRole6;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole6, reader);
+					obj = characterRole6;
 				}
-				a.hirestatus = b.ReadInt32();
+				obj.hirestatus = reader.ReadInt32();
 				continue;
 			case 7:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole7 = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole7, b);
-					a = characterRole7;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole7, reader);
+					obj = characterRole7;
 				}
-				a.incomes = b.ReadInt32();
+				obj.incomes = reader.ReadInt32();
 				continue;
 			case 8:
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterRole characterRole8 = new global::paoku.characterRole();
-					global::ProtoBuf.ProtoReader.NoteObject(characterRole8, b);
-					a = characterRole8;
+					global::ProtoBuf.ProtoReader.NoteObject(characterRole8, reader);
+					obj = characterRole8;
 				}
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				// A null string is not assigned, so ownername keeps its previous value in that
 				// case.
 				if (text != null)
 				{
-					a.ownername = text;
+					obj.ownername = text;
 				}
 				continue;
 			}
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				global::paoku.characterRole characterRole9 = new global::paoku.characterRole();
-				global::ProtoBuf.ProtoReader.NoteObject(characterRole9, b);
-				a = characterRole9;
+				global::ProtoBuf.ProtoReader.NoteObject(characterRole9, reader);
+				obj = characterRole9;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			global::paoku.characterRole characterRole10 = new global::paoku.characterRole();
-			global::ProtoBuf.ProtoReader.NoteObject(characterRole10, b);
-			a = characterRole10;
+			global::ProtoBuf.ProtoReader.NoteObject(characterRole10, reader);
+			obj = characterRole10;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
@@ -421,50 +421,50 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// member, so the numbers on the wire stay 0 to 7 regardless of the C# enum's own underlying
 	/// values.
 	/// </summary>
-	private static void Write(global::paoku.characterRole.attr_field a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.characterRole.attr_field obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-		switch (a)
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		switch (obj)
 		{
 		case global::paoku.characterRole.attr_field.acceleration:
-			global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
 		case global::paoku.characterRole.attr_field.sprintspeed:
-			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
 		case global::paoku.characterRole.attr_field.energy_1:
-			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		case global::paoku.characterRole.attr_field.energy_2:
-			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		case global::paoku.characterRole.attr_field.energy_3:
-			global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
 		case global::paoku.characterRole.attr_field.energy_4:
-			global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 		case global::paoku.characterRole.attr_field.skill_1:
-			global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
 		case global::paoku.characterRole.attr_field.skill_2:
-			global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
 		// Any value other than the eight named members throws instead of writing an undefined
 		// number.
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 			break;
 		}
 	}
 
 	/// <summary>
-	/// The incoming a is not used. The result depends only on the number read.
+	/// The incoming obj is not used. The result depends only on the number read.
 	/// </summary>
-	private static global::paoku.characterRole.attr_field Read(global::paoku.characterRole.attr_field a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.characterRole.attr_field Read(global::paoku.characterRole.attr_field obj, global::ProtoBuf.ProtoReader reader)
 	{
 		global::paoku.characterRole.attr_field result = default(global::paoku.characterRole.attr_field);
-		int value = b.ReadInt32();
+		int value = reader.ReadInt32();
 		switch (value)
 		{
 		case 0:
@@ -493,7 +493,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			break;
 		// A number outside 0 to 7 throws rather than producing an undefined enum value.
 		default:
-			b.ThrowEnumException(typeof(global::paoku.characterRole.attr_field), value);
+			reader.ThrowEnumException(typeof(global::paoku.characterRole.attr_field), value);
 			break;
 		}
 		return result;
@@ -503,417 +503,417 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 	/// Writes characterScores as thirteen signed varint fields numbered 1 to 13, each omitted when
 	/// zero.
 	/// </summary>
-	private static void Write(global::paoku.characterScores a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.characterScores obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(global::paoku.characterScores))
+		if (obj.GetType() != typeof(global::paoku.characterScores))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterScores), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterScores), obj.GetType());
 		}
-		int _totalscore = a.totalscore;
+		int _totalscore = obj.totalscore;
 		if (_totalscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_totalscore, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_totalscore, writer);
 		}
-		int _thisweekscore = a.thisweekscore;
+		int _thisweekscore = obj.thisweekscore;
 		if (_thisweekscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_thisweekscore, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_thisweekscore, writer);
 		}
-		int _lastweekscore = a.lastweekscore;
+		int _lastweekscore = obj.lastweekscore;
 		if (_lastweekscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_lastweekscore, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_lastweekscore, writer);
 		}
-		int _lastgametime = a.lastgametime;
+		int _lastgametime = obj.lastgametime;
 		if (_lastgametime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_lastgametime, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_lastgametime, writer);
 		}
-		int _fasttime = a.fasttime;
+		int _fasttime = obj.fasttime;
 		if (_fasttime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_fasttime, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_fasttime, writer);
 		}
-		int _rounds = a.rounds;
+		int _rounds = obj.rounds;
 		if (_rounds != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_rounds, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_rounds, writer);
 		}
-		int _wins = a.wins;
+		int _wins = obj.wins;
 		if (_wins != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_wins, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_wins, writer);
 		}
-		int _kills = a.kills;
+		int _kills = obj.kills;
 		if (_kills != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_kills, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_kills, writer);
 		}
-		int _killeds = a.killeds;
+		int _killeds = obj.killeds;
 		if (_killeds != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_killeds, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_killeds, writer);
 		}
-		int _suicides = a.suicides;
+		int _suicides = obj.suicides;
 		if (_suicides != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_suicides, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_suicides, writer);
 		}
-		int _thisweekfriendscore = a.thisweekfriendscore;
+		int _thisweekfriendscore = obj.thisweekfriendscore;
 		if (_thisweekfriendscore != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_thisweekfriendscore, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_thisweekfriendscore, writer);
 		}
-		int _flees = a.flees;
+		int _flees = obj.flees;
 		if (_flees != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_flees, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_flees, writer);
 		}
-		int _gamesplayed = a.gamesplayed;
+		int _gamesplayed = obj.gamesplayed;
 		if (_gamesplayed != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_gamesplayed, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_gamesplayed, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Fields 1 to 13 map one to one onto the members written above. Merge and extension rules
 	/// match the other readers.
 	/// </summary>
-	private static global::paoku.characterScores Read(global::paoku.characterScores a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.characterScores Read(global::paoku.characterScores obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores, b);
-					a = characterScores;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores, reader);
+					obj = characterScores;
 				}
-				a.totalscore = b.ReadInt32();
+				obj.totalscore = reader.ReadInt32();
 				continue;
 			case 2:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores2 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores2, b);
-					a = characterScores2;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores2, reader);
+					obj = characterScores2;
 				}
-				a.thisweekscore = b.ReadInt32();
+				obj.thisweekscore = reader.ReadInt32();
 				continue;
 			case 3:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores3 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores3, b);
-					a = characterScores3;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores3, reader);
+					obj = characterScores3;
 				}
-				a.lastweekscore = b.ReadInt32();
+				obj.lastweekscore = reader.ReadInt32();
 				continue;
 			case 4:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores4 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores4, b);
-					a = characterScores4;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores4, reader);
+					obj = characterScores4;
 				}
-				a.lastgametime = b.ReadInt32();
+				obj.lastgametime = reader.ReadInt32();
 				continue;
 			case 5:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores5 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores5, b);
-					a = characterScores5;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores5, reader);
+					obj = characterScores5;
 				}
-				a.fasttime = b.ReadInt32();
+				obj.fasttime = reader.ReadInt32();
 				continue;
 			case 6:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores6 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores6, b);
-					a = characterScores6;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores6, reader);
+					obj = characterScores6;
 				}
-				a.rounds = b.ReadInt32();
+				obj.rounds = reader.ReadInt32();
 				continue;
 			case 7:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores7 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores7, b);
-					a = characterScores7;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores7, reader);
+					obj = characterScores7;
 				}
-				a.wins = b.ReadInt32();
+				obj.wins = reader.ReadInt32();
 				continue;
 			case 8:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores8 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores8, b);
-					a = characterScores8;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores8, reader);
+					obj = characterScores8;
 				}
-				a.kills = b.ReadInt32();
+				obj.kills = reader.ReadInt32();
 				continue;
 			case 9:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores9 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores9, b);
-					a = characterScores9;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores9, reader);
+					obj = characterScores9;
 				}
-				a.killeds = b.ReadInt32();
+				obj.killeds = reader.ReadInt32();
 				continue;
 			case 10:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores10 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores10, b);
-					a = characterScores10;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores10, reader);
+					obj = characterScores10;
 				}
-				a.suicides = b.ReadInt32();
+				obj.suicides = reader.ReadInt32();
 				continue;
 			case 11:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores11 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores11, b);
-					a = characterScores11;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores11, reader);
+					obj = characterScores11;
 				}
-				a.thisweekfriendscore = b.ReadInt32();
+				obj.thisweekfriendscore = reader.ReadInt32();
 				continue;
 			case 12:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores12 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores12, b);
-					a = characterScores12;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores12, reader);
+					obj = characterScores12;
 				}
-				a.flees = b.ReadInt32();
+				obj.flees = reader.ReadInt32();
 				continue;
 			case 13:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterScores characterScores13 = new global::paoku.characterScores();
-					global::ProtoBuf.ProtoReader.NoteObject(characterScores13, b);
-					a = characterScores13;
+					global::ProtoBuf.ProtoReader.NoteObject(characterScores13, reader);
+					obj = characterScores13;
 				}
-				a.gamesplayed = b.ReadInt32();
+				obj.gamesplayed = reader.ReadInt32();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				global::paoku.characterScores characterScores14 = new global::paoku.characterScores();
-				global::ProtoBuf.ProtoReader.NoteObject(characterScores14, b);
-				a = characterScores14;
+				global::ProtoBuf.ProtoReader.NoteObject(characterScores14, reader);
+				obj = characterScores14;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			global::paoku.characterScores characterScores15 = new global::paoku.characterScores();
-			global::ProtoBuf.ProtoReader.NoteObject(characterScores15, b);
-			a = characterScores15;
+			global::ProtoBuf.ProtoReader.NoteObject(characterScores15, reader);
+			obj = characterScores15;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// characterSkillinfo has 1 skillId and 2 level, both omitted when zero.
 	/// </summary>
-	private static void Write(global::paoku.characterSkillinfo a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.characterSkillinfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(global::paoku.characterSkillinfo))
+		if (obj.GetType() != typeof(global::paoku.characterSkillinfo))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterSkillinfo), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterSkillinfo), obj.GetType());
 		}
-		int _skillId = a.skillId;
+		int _skillId = obj.skillId;
 		if (_skillId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_skillId, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_skillId, writer);
 		}
-		int _level = a.level;
+		int _level = obj.level;
 		if (_level != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteInt32(_level, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(_level, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static global::paoku.characterSkillinfo Read(global::paoku.characterSkillinfo a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.characterSkillinfo Read(global::paoku.characterSkillinfo obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterSkillinfo characterSkillinfo = new global::paoku.characterSkillinfo();
-					global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo, b);
-					a = characterSkillinfo;
+					global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo, reader);
+					obj = characterSkillinfo;
 				}
-				a.skillId = b.ReadInt32();
+				obj.skillId = reader.ReadInt32();
 				continue;
 			case 2:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterSkillinfo characterSkillinfo2 = new global::paoku.characterSkillinfo();
-					global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo2, b);
-					a = characterSkillinfo2;
+					global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo2, reader);
+					obj = characterSkillinfo2;
 				}
-				a.level = b.ReadInt32();
+				obj.level = reader.ReadInt32();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				global::paoku.characterSkillinfo characterSkillinfo3 = new global::paoku.characterSkillinfo();
-				global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo3, b);
-				a = characterSkillinfo3;
+				global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo3, reader);
+				obj = characterSkillinfo3;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			global::paoku.characterSkillinfo characterSkillinfo4 = new global::paoku.characterSkillinfo();
-			global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo4, b);
-			a = characterSkillinfo4;
+			global::ProtoBuf.ProtoReader.NoteObject(characterSkillinfo4, reader);
+			obj = characterSkillinfo4;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// characterTask has 1 taskId, 2 progress and 3 flag, all unsigned and omitted when zero.
 	/// </summary>
-	private static void Write(global::paoku.characterTask a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.characterTask obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(global::paoku.characterTask))
+		if (obj.GetType() != typeof(global::paoku.characterTask))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterTask), a.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.characterTask), obj.GetType());
 		}
-		uint _taskId = a.taskId;
+		uint _taskId = obj.taskId;
 		if (_taskId != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_taskId, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_taskId, writer);
 		}
-		uint _progress = a.progress;
+		uint _progress = obj.progress;
 		if (_progress != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_progress, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_progress, writer);
 		}
-		uint _flag = a.flag;
+		uint _flag = obj.flag;
 		if (_flag != 0u)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(_flag, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(_flag, writer);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static global::paoku.characterTask Read(global::paoku.characterTask a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.characterTask Read(global::paoku.characterTask obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterTask characterTask = new global::paoku.characterTask();
-					global::ProtoBuf.ProtoReader.NoteObject(characterTask, b);
-					a = characterTask;
+					global::ProtoBuf.ProtoReader.NoteObject(characterTask, reader);
+					obj = characterTask;
 				}
-				a.taskId = b.ReadUInt32();
+				obj.taskId = reader.ReadUInt32();
 				continue;
 			case 2:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterTask characterTask2 = new global::paoku.characterTask();
-					global::ProtoBuf.ProtoReader.NoteObject(characterTask2, b);
-					a = characterTask2;
+					global::ProtoBuf.ProtoReader.NoteObject(characterTask2, reader);
+					obj = characterTask2;
 				}
-				a.progress = b.ReadUInt32();
+				obj.progress = reader.ReadUInt32();
 				continue;
 			case 3:
-				if (a == null)
+				if (obj == null)
 				{
 					global::paoku.characterTask characterTask3 = new global::paoku.characterTask();
-					global::ProtoBuf.ProtoReader.NoteObject(characterTask3, b);
-					a = characterTask3;
+					global::ProtoBuf.ProtoReader.NoteObject(characterTask3, reader);
+					obj = characterTask3;
 				}
-				a.flag = b.ReadUInt32();
+				obj.flag = reader.ReadUInt32();
 				continue;
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				global::paoku.characterTask characterTask4 = new global::paoku.characterTask();
-				global::ProtoBuf.ProtoReader.NoteObject(characterTask4, b);
-				a = characterTask4;
+				global::ProtoBuf.ProtoReader.NoteObject(characterTask4, reader);
+				obj = characterTask4;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			global::paoku.characterTask characterTask5 = new global::paoku.characterTask();
-			global::ProtoBuf.ProtoReader.NoteObject(characterTask5, b);
-			a = characterTask5;
+			global::ProtoBuf.ProtoReader.NoteObject(characterTask5, reader);
+			obj = characterTask5;
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// chat_type wire numbers start at 1, so 0 is never written.
 	/// </summary>
-	private static void Write(global::paoku.chat_type a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(global::paoku.chat_type obj, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-		switch (a)
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		switch (obj)
 		{
 		case global::paoku.chat_type.room_chat:
-			global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
 		case global::paoku.chat_type.private_chat:
-			global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		case global::paoku.chat_type.world_chat:
-			global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 			break;
 		}
 	}
 
-	private static global::paoku.chat_type Read(global::paoku.chat_type a, global::ProtoBuf.ProtoReader b)
+	private static global::paoku.chat_type Read(global::paoku.chat_type obj, global::ProtoBuf.ProtoReader reader)
 	{
 		// default(chat_type) is only a placeholder. Every accepted number overwrites it, and
 		// anything else throws.
 		global::paoku.chat_type result = default(global::paoku.chat_type);
-		int value = b.ReadInt32();
+		int value = reader.ReadInt32();
 		switch (value)
 		{
 		case 1:
@@ -928,7 +928,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		default:
 			// This also covers 0, so a zero on the wire is rejected rather than mapped to a
 			// default member.
-			b.ThrowEnumException(typeof(global::paoku.chat_type), value);
+			reader.ThrowEnumException(typeof(global::paoku.chat_type), value);
 			break;
 		}
 		return result;
