@@ -14,8 +14,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::paoku.SMSG_GameStartLoading.mapPath)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GameStartLoading.mapPath),obj.GetType());
     
         { // pathId=1
-            int 
-                value = obj.pathId;
+            int value = obj.pathId;
             // Zero is never put on the wire. A reader sees no field 1 and keeps whatever pathId
             // the object already holds, so zero and absent can't be told apart.
             if (value != default(int))
@@ -28,8 +27,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // daojuId=2
-            int 
-                value = obj.daojuId;
+            int value = obj.daojuId;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -96,8 +94,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::paoku.SMSG_GetTopRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GetTopRanking),obj.GetType());
     
         { // type=1
-            int 
-                value = obj.type;
+            int value = obj.type;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -132,8 +129,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // rewardtime=3
-            int 
-                value = obj.rewardtime;
+            int value = obj.rewardtime;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -142,8 +138,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // level=4
-            int 
-                value = obj.level;
+            int value = obj.level;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -152,8 +147,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // upgrades=5
-            int 
-                value = obj.upgrades;
+            int value = obj.upgrades;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -252,8 +246,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::paoku.SMSG_GetTopRanking.TopRanking)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_GetTopRanking.TopRanking),obj.GetType());
     
         { // rank=1
-            int 
-                value = obj.rank;
+            int value = obj.rank;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -262,8 +255,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // uid=2
-            int 
-                value = obj.uid;
+            int value = obj.uid;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -272,8 +264,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // iconId=3
-            int 
-                value = obj.iconId;
+            int value = obj.iconId;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -282,8 +273,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // nickname=4
-            string 
-                value = obj.nickname;
+            string value = obj.nickname;
             // Null and empty nicknames are both skipped, so a reader keeps the nickname the object
             // already has.
             if (value != null && global::System.String.Empty != value)
@@ -294,8 +284,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // score=5
-            int 
-                value = obj.score;
+            int value = obj.score;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -304,8 +293,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // flags=6
-            int 
-                value = obj.flags;
+            int value = obj.flags;
             // A flags value with the top bit set is negative on the wire and costs ten bytes.
             if (value != default(int))
             {
@@ -315,8 +303,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // prestigeLvl=7
-            int 
-                value = obj.prestigeLvl;
+            int value = obj.prestigeLvl;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
@@ -339,8 +326,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // region=9
-            int 
-                value = obj.region;
+            int value = obj.region;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
@@ -349,8 +335,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // kingmatchsupports=10
-            int 
-                value = obj.kingmatchsupports;
+            int value = obj.kingmatchsupports;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
@@ -359,8 +344,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // kingmatchstatus=11
-            int 
-                value = obj.kingmatchstatus;
+            int value = obj.kingmatchstatus;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
@@ -369,8 +353,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             
         }
         { // grouprankinglevel=12
-            int 
-                value = obj.grouprankinglevel;
+            int value = obj.grouprankinglevel;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
@@ -505,8 +488,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(global::paoku.SMSG_HiredsystemOp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::paoku.SMSG_HiredsystemOp),obj.GetType());
     
         { // cmd=1
-            int 
-                value = obj.cmd;
+            int value = obj.cmd;
             if (value != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
