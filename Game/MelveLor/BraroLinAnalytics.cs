@@ -43,7 +43,7 @@ public class BraroLinAnalytics
 			{
 				BrarolinAndroidPlugin.startFenroRiaUnityBridgeWithTracker(currency);
 			}
-			catch (Exception e2)
+			catch (Exception e)
 			{
 				Debug.Log("fail - StartFenroRiaTracker: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 			}
@@ -76,7 +76,7 @@ public class BraroLinAnalytics
 			{
 				BrarolinAndroidPlugin.loginTracking(username);
 			}
-			catch (Exception e2)
+			catch (Exception e)
 			{
 				Debug.Log("fail - loginTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 			}
@@ -109,7 +109,7 @@ public class BraroLinAnalytics
 			{
 				BrarolinAndroidPlugin.registrationTracking(username,countryCode);
 			}
-			catch (Exception e2)
+			catch (Exception e)
 			{
 				Debug.Log("fail - registrationTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 			}
@@ -141,7 +141,7 @@ public class BraroLinAnalytics
 			{
 				BrarolinAndroidPlugin.startTutorialCompleteTracking();
 			}
-			catch (Exception e2)
+			catch (Exception e)
 			{
 				Debug.Log("fail - startTutorialCompleteTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 			}
@@ -174,7 +174,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.endTutorialCompleteTracking();
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - endTutorialCompleteTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -203,7 +203,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.pauseGameTracking();
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - pauseGameTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -235,7 +235,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.levelStartTracking(levelName, levelNumber);
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - levelStartTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -264,7 +264,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.levelCompleteTracking();
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - levelStartTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -293,7 +293,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.achievementCompleteTracking(achievementName, achievementReward);
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - achievementCompleteTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -325,7 +325,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.startSessionTracking();
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - startSessionTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -354,7 +354,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.endSessionTracking();
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - endSessionTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -392,7 +392,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.purchaseTracking(transaction_id, exchange_option_type, exchange_option_identifier, fenroria_token_value, quantity, is_free, segregation);
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - purchaseTracking: " + ((MelveLor.Instance.TYPE_DEVICE == (int)MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -423,7 +423,7 @@ public class BraroLinAnalytics
 		    {
 			    BrarolinAndroidPlugin.trackEnterScreen(screenName);
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - trackEnterScreen: " + ((MelveLor.Instance.TYPE_DEVICE == (int) MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
@@ -455,7 +455,7 @@ public class BraroLinAnalytics
 		    {
 			    countryCode = BrarolinAndroidPlugin.getCurrentCountryCode();
 		    }
-		    catch (Exception e2)
+		    catch (Exception e)
 		    {
 			    Debug.Log("fail - getCurrentCountryCode: " + ((MelveLor.Instance.TYPE_DEVICE == (int) MelveLor.Device.IOS) ? "IOS" : "Android"));
 		    }
