@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using scg = global::System.Collections.Generic;
 using paoku;
 #pragma warning disable CS1591, CS0612, CS3021
 
