@@ -42,10 +42,10 @@ namespace MelveLor
 			}
 			if (Event.current != null && Event.current.type == EventType.KeyUp)
 			{
-				int num2 = MyKeyMap.map(Event.current.keyCode);
-				if (num2 != 0)
+				int num = MyKeyMap.map(Event.current.keyCode);
+				if (num != 0)
 				{
-					CanvasBraroLin.OnKeyReleased(num2);
+					CanvasBraroLin.OnKeyReleased(num);
 				}
 			}
 			if (Event.current.type.Equals(EventType.Repaint))
